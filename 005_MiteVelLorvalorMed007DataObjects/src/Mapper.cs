@@ -1,6 +1,7 @@
 using MiteVel.Lorvalor.Med007.BusinessObjects;
 using MiteVel.Lorvalor.Med007.BusinessObjects.Interfaces;
 using MiteVel.Lorvalor.Med007.DTObjects;
+using MiteVel.Lorvalor.Med007.DTObjects.Interfaces;
 
 namespace MiteVel.Lorvalor.Med007.DataObjects
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using MiteVel.Lorvalor.Med007.DataObjects.DataAccess;
+using static MiteVel.Lorvalor.Med007.DataObjects.DataAccess;
 using MiteVel.Lorvalor.Med007.BusinessObjects.Interfaces;
 using MiteVel.Lorvalor.Med007.BusinessObjects;
 using MiteVel.Encryption;
@@ -16,8 +16,8 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
 
         public MediDataService(String dataProvider, String connectionString)
         {
-            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.DataAccess.ConnectionString = connectionString;
-            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.DataAccess.DataProvider = dataProvider;
+            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.ConnectionString = connectionString;
+            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.DataProvider = dataProvider;
 
             IDataUpdate dataUpdate = DataUpdateDao.GetDataUpdateInfo();
             _key = dataUpdate.Key;
@@ -74,7 +74,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
                     catch { }
                 }
 
-                DosageProduct dp = productsParts.Find(delegate(IDosagePart d) { return d.Code ==
+                DosageProduct dp = productsParts.Find(delegate(IDosagePart part) { return part.Code ==
                     p.DosageProductCode; }) as DosageProduct;
                 // Make product description:
                 StringBuilder productDescription = new StringBuilder();
@@ -118,7 +118,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
             try
             {
                 string action = key.Substring(0, 1);
-                int AMOUNT = int.Parse(key.Substring(1, 6));
+                decimal AMOUNT = int.Parse(key.Substring(1, 6));
                 if (AMOUNT > 0) AMOUNT /= 100; // we need to divide the amount by 100
                 else AMOUNT = 0;
                 string product = key.Substring(7, 3);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using MiteVel.Lorvalor.Med007.BusinessObjects.Interfaces;
-using MiteVel.Lorvalor.Med007.DataObjects.DataAccess;
+using static MiteVel.Lorvalor.Med007.DataObjects.DataAccess;
 using MiteVel.Encryption;
 
 namespace MiteVel.Lorvalor.Med007.ServiceObjects
@@ -23,8 +23,8 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         {
             _connectionString = connectionString;
             _dataProvider = dataProvider;
-            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.DataAccess.ConnectionString = connectionString;
-            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.DataAccess.DataProvider = dataProvider;
+            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.ConnectionString = connectionString;
+            MiteVel.Lorvalor.Med007.DataObjects.DataAccess.DataProvider = dataProvider;
 
             IDataUpdate dataUpdate = DataUpdateDao.GetDataUpdateInfo();
             _key = dataUpdate.Key;

@@ -1,6 +1,5 @@
 using MiteVel.Lorvalor.EScriptDomain.BusinessObjects;
 using MiteVel.Lorvalor.EScriptDomain.ServiceObjects;
-using MiteVel.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -8,7 +7,8 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using EScript.WindowsFormsControls;
-using EScript.WindowsFormsSettings;
+using IxteLor.WindowsFormsSettings;
+using PrinterSettings = System.Drawing.Printing.PrinterSettings;
 
 namespace EScript.WindowsFormsApplication
 {

@@ -1,6 +1,6 @@
 using MiteVel.Lorvalor.EScriptDomain;
 using MiteVel.Printing;
-using MiteVel.Printing.Enums;
+using static MiteVel.Printing.Enums;
 using System;
 using System.Drawing;
 
@@ -34,7 +34,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
             element.AddText("Medical Scheme:",
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
 
             // TrimEnd only affects output; a whitespace-only value passes the blank checks and
@@ -42,25 +42,25 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
             element.AddText(MedicalAid.TrimEnd(),
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
 
             element.AddText("Scheme Number:",
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
 
             element.AddText(MedicalAidNumber.TrimEnd(),
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
 
             element.AddText("D.O.B: " + DOB.TrimEnd(),
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
         }
     }
 }

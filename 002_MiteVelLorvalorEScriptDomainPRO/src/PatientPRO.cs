@@ -1,5 +1,5 @@
 using MiteVel.Printing;
-using MiteVel.Printing.Enums;
+using static MiteVel.Printing.Enums;
 using System.Drawing;
 using MiteVel.Lorvalor.EScriptDomain;
 namespace MiteVel.Lorvalor.EScriptDomain.PRO
@@ -26,32 +26,32 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
             element.AddText("Patient Name:",
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
              
             element.AddText(Name,
             Brushes.Black,
             FontStyleName,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
              
             // Empty ContactNumber gets no default and prints as "Tel Number: " alone.
             element.AddText("Tel Number: " + ContactNumber,
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
 
             element.AddText("Address:",
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             element.AddBlankLine(3);
 
             element.AddText(Address,
             Brushes.Black,
             FontStyle,
-            Alignment.LEFT_JUSTIFIED);
+            Alignment.Left);
             
            
         }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using MiteVel.Printing;
-using MiteVel.Printing.Enums;
+using static MiteVel.Printing.Enums;
 using System.IO;
 
 namespace MiteVel.Lorvalor.EScriptDomain.PRO
@@ -50,7 +50,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
             {
                 if (File.Exists(SignaturePicture) == true)
                 {
-                    element.AddPicture(this.SignaturePicture, Alignment.Center, this.LeftOffSet, this.TopOffSet);
+                    element.AddPicture(this.SignaturePicture, Alignment.Centre, this.LeftOffSet, this.TopOffSet);
                 }
             }
         }
@@ -221,15 +221,15 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
 
         public void Render(MiteVel.Printing.PrintElement element)
         {
-            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Center);
+            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Centre);
 
             element.AddBlankLine(3);
 
-            element.AddText("ELECTRONIC SCRIPT", Brushes.Black, this.FontStyle, Alignment.Center);
+            element.AddText("ELECTRONIC SCRIPT", Brushes.Black, this.FontStyle, Alignment.Centre);
 
             element.AddBlankLine(3);
 
-            element.AddHorizontalRule(Brushes.Black , 1, Alignment.Center);
+            element.AddHorizontalRule(Brushes.Black , 1, Alignment.Centre);
         }
         #endregion
     }
@@ -265,11 +265,11 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
 
         public void Render(MiteVel.Printing.PrintElement element)
         {
-            element.AddText(DoctorNameAndDegree, Brushes.Black, this.FontStyle, Alignment.Center);
+            element.AddText(DoctorNameAndDegree, Brushes.Black, this.FontStyle, Alignment.Centre);
 
             element.AddBlankLine(3);
 
-            element.AddText(PracticeNumber, Brushes.Black, this.FontStyle, Alignment.Center);
+            element.AddText(PracticeNumber, Brushes.Black, this.FontStyle, Alignment.Centre);
         }
 
         #endregion
@@ -332,9 +332,9 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
             // "#123456-789/2/3-3Items-".
             string securityLine = "#" + this.SumOfNappiFirstSixCodes + "-" + this.SumOfNappiLastThreeCodes + "/" + this.Repeats + "/" + this.NumberOfItems + "-" + this.NumberOfItems + "Items-" + this.DateTime + "-Electronic script generated with the LorvalorRX script module (www.lorvalor.co.za)";
 
-            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Center);
+            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Centre);
 
-            element.AddText(securityLine, Brushes.Black, this.FontStyle, Alignment.Center);
+            element.AddText(securityLine, Brushes.Black, this.FontStyle, Alignment.Centre);
         }
 
         #endregion
@@ -364,7 +364,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
 
         public void Render(MiteVel.Printing.PrintElement element)
         {
-            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Center);
+            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Centre);
 
             element.AddBlankLine(3);
 
@@ -372,7 +372,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
 
             element.AddBlankLine(3);
 
-            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Center);
+            element.AddHorizontalRule(Brushes.Black, 1, Alignment.Centre);
         }
 
         #endregion

@@ -1,6 +1,6 @@
 using MiteVel.Printing;
 using System.Drawing;
-using MiteVel.Printing.Enums;
+using static MiteVel.Printing.Enums;
 
 namespace MiteVel.Lorvalor.EScriptDomain.PRO
 {

@@ -3,7 +3,7 @@ using MiteVel.Lorvalor.EScriptDomain.BusinessObjects;
 using MiteVel.Lorvalor.EScriptDomain.PRO;
 using MiteVel.Lorvalor.EscriptDomain.PRO;
 using MiteVel.Printing;
-using MiteVel.Printing.Enums;
+using static MiteVel.Printing.Enums;
 
 namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
 {
@@ -63,35 +63,35 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
 
             int top = activePrintableArea.Top;
             int height = 60;
-            pe.AddPrintObject(doctorPRO, RenderFormat.Printer, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
+            pe.AddPrintObject(doctorPRO, RenderFormat.Static, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
             top += height + 5;
 
             height = 120;
-            pe.AddPrintObject(practicePRO, RenderFormat.Printer, activePrintableArea.Left, top, activePrintableArea.Width / 2, height, Brushes.White);
-            pe.AddPrintObject(practiceAddressPRO, RenderFormat.Printer, activePrintableArea.Left + activePrintableArea.Width / 2, top, activePrintableArea.Width / 2, height, Brushes.White);
+            pe.AddPrintObject(practicePRO, RenderFormat.Static, activePrintableArea.Left, top, activePrintableArea.Width / 2, height, Brushes.White);
+            pe.AddPrintObject(practiceAddressPRO, RenderFormat.Static, activePrintableArea.Left + activePrintableArea.Width / 2, top, activePrintableArea.Width / 2, height, Brushes.White);
             top += height + 5;
 
             height = 30;
-            pe.AddPrintObject(new ScriptHeadingPRO { FontStyle = ScriptHeadingPROFontStyle }, RenderFormat.Printer, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
+            pe.AddPrintObject(new ScriptHeadingPRO { FontStyle = ScriptHeadingPROFontStyle }, RenderFormat.Static, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
             top += height + 5;
 
             height = 120;
-            pe.AddPrintObject(patientPRO, RenderFormat.Printer, activePrintableArea.Left, top, (int)(activePrintableArea.Width * 0.6), height, Brushes.White);
-            pe.AddPrintObject(patientDetailsPro, RenderFormat.Printer, activePrintableArea.Left + (int)(activePrintableArea.Width * 0.6), top, (int)(activePrintableArea.Width * 0.4), height, Brushes.White);
+            pe.AddPrintObject(patientPRO, RenderFormat.Static, activePrintableArea.Left, top, (int)(activePrintableArea.Width * 0.6), height, Brushes.White);
+            pe.AddPrintObject(patientDetailsPro, RenderFormat.Static, activePrintableArea.Left + (int)(activePrintableArea.Width * 0.6), top, (int)(activePrintableArea.Width * 0.4), height, Brushes.White);
             top += height + 5;
 
             height = 30;
-            pe.AddPrintObject(new DateHeadingPRO { ScriptDate = patient.LatestScript.DateTime.ToLongDateString(), FontStyle = DateHeadingPROFontStyle }, RenderFormat.Printer, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
+            pe.AddPrintObject(new DateHeadingPRO { ScriptDate = patient.LatestScript.DateTime.ToLongDateString(), FontStyle = DateHeadingPROFontStyle }, RenderFormat.Static, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
             top += height + 5;
 
             height = activePrintableArea.Height - top - 205; // Defined space for security and signature
 
-            pe.AddPrintObject(productPRO, RenderFormat.PrintPreview, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
+            pe.AddPrintObject(productPRO, RenderFormat.Repeatable, activePrintableArea.Left, top, activePrintableArea.Width, height, Brushes.White);
 
             height = 130;
             pe.AddPrintObject(
                 new SignaturePicturePRO { SignaturePicture = SignaturePicture, LeftOffSet = offsetLeft, TopOffSet = offsetTop },
-                RenderFormat.Printer,
+                RenderFormat.Static,
                 activePrintableArea.Left + (int)(activePrintableArea.Width * 0.3),
                 activePrintableArea.Bottom - 205,
                 (int)(activePrintableArea.Width * 0.7),
@@ -99,11 +99,11 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
                 Brushes.White);
 
             height = 50;
-            pe.AddPrintObject(new RepeatPRO { Repeat = patient.LatestScript.Repeat, FontStyle = RepeatPROFontStyle }, RenderFormat.Printer, activePrintableArea.Left, activePrintableArea.Bottom - 75, (int)(activePrintableArea.Width * 0.3), height, Brushes.White);
-            pe.AddPrintObject(new SignaturePRO { DoctorNameAndDegree = patient.LatestScript.Doctor.DoctorNameAndDegree, FontStyle = SignaturePROFontStyle }, RenderFormat.Printer, activePrintableArea.Left + (int)(activePrintableArea.Width * 0.3), activePrintableArea.Bottom - 75, (int)(activePrintableArea.Width * 0.7), height, Brushes.White);
+            pe.AddPrintObject(new RepeatPRO { Repeat = patient.LatestScript.Repeat, FontStyle = RepeatPROFontStyle }, RenderFormat.Static, activePrintableArea.Left, activePrintableArea.Bottom - 75, (int)(activePrintableArea.Width * 0.3), height, Brushes.White);
+            pe.AddPrintObject(new SignaturePRO { DoctorNameAndDegree = patient.LatestScript.Doctor.DoctorNameAndDegree, FontStyle = SignaturePROFontStyle }, RenderFormat.Static, activePrintableArea.Left + (int)(activePrintableArea.Width * 0.3), activePrintableArea.Bottom - 75, (int)(activePrintableArea.Width * 0.7), height, Brushes.White);
 
             height = 25;
-            pe.AddPrintObject(securityPRO, RenderFormat.Printer, activePrintableArea.Left, activePrintableArea.Bottom - height, activePrintableArea.Width, height, Brushes.White);
+            pe.AddPrintObject(securityPRO, RenderFormat.Static, activePrintableArea.Left, activePrintableArea.Bottom - height, activePrintableArea.Width, height, Brushes.White);
 
             pe.ShowPreview();
         }

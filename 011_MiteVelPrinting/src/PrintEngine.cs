@@ -53,6 +53,9 @@ namespace MiteVel.Printing
 			this.PrinterSettings.DefaultPageSettings.Margins.Right=marginRight;
 			// Portrait is forced so the paper height and width below match the page as printed.
 			this.PrinterSettings.DefaultPageSettings.Landscape=false;
+			// The pages are printed with these settings too, so the boxes laid out in this area sit
+			// inside the page's margin bounds (under Mono the document kept its own 1-inch margins).
+			this.DefaultPageSettings=this.PrinterSettings.DefaultPageSettings;
 
 			// Sizes and margins are in hundredths of an inch, so Letter (850 by 1100) with 100 on
 			// each side gives a 650 by 900 area at (100,100).

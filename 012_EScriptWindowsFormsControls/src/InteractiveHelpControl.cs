@@ -104,8 +104,9 @@ namespace EScript.WindowsFormsControls
             try
             {
                 // On failure the previous picture stays shown; a loaded Bitmap keeps its file open
-                // while displayed.
-                picImage.Image = new Bitmap(helpFile);
+                // while displayed. Opened as a stream so that paths with "\\" reach the file under Mono's
+                // MONO_IOMAP too.
+                picImage.Image = new Bitmap(System.IO.File.OpenRead(helpFile));
             }
             catch (Exception ex)
             {

@@ -16,9 +16,15 @@ namespace EScript.Tests
         public const string Provider = "Mono.Data.Sqlite";
 
         /// <summary>Builds the database; returns its connection string in Settings' form.</summary>
-        public static string Create([CallerFilePath] string here = "")
+        public static string Create()
         {
-            string connectionString = "Provider =Microsoft.Jet.OLEDB.4.0; Data Source=" + Path.GetTempFileName()
+            return Create(Path.GetTempFileName());
+        }
+
+        /// <summary>Builds the database in the file named; returns its connection string.</summary>
+        public static string Create(string file, [CallerFilePath] string here = "")
+        {
+            string connectionString = "Provider =Microsoft.Jet.OLEDB.4.0; Data Source=" + file
                 + "; Extended Properties=dBASE IV;";
             Db.DataProvider = Provider;
             Db.ConnectionString = connectionString;

@@ -6,7 +6,9 @@ namespace IxteLor.WindowsFormsSettings
     /// <summary>
     /// Per-user store of the practice, doctor, pricing and database settings that Settings reads.
     /// The defaults point at the stand-ins: the SQLite medicines database next to the program
-    /// (|DataDirectory| is the program's folder) and a Patients folder under the working folder.
+    /// (|DataDirectory| is the program's folder) and a Patients folder under the working folder,
+    /// written "./Patients": Mono maps the "\\" that the patient file service appends only in a
+    /// path it resolves with a separator in it, and a bare "Patients" becomes a folder "Patients\xx".
     /// </summary>
     public sealed class MediScriptSettings : ApplicationSettingsBase
     {
@@ -111,7 +113,7 @@ namespace IxteLor.WindowsFormsSettings
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("Patients")]
+        [DefaultSettingValue("./Patients")]
         public string PatientFilePath
         {
             get { return (string)this["PatientFilePath"]; }

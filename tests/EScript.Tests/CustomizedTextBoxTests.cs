@@ -11,7 +11,7 @@ namespace EScript.Tests
     {
         // A key down as the framework pre-processes it: command keys (the box, then its parents),
         // then, unless the box takes the key as input, dialog keys (the box, then its parents).
-        private static void Press(Control control, Keys keyData)
+        internal static void Press(Control control, Keys keyData)
         {
             object[] args = { Message.Create(IntPtr.Zero, 0x100, (IntPtr)(int)(keyData & Keys.KeyCode), IntPtr.Zero), keyData };
             if ((bool)Call(control, "ProcessCmdKey", args)) return;

@@ -4,16 +4,22 @@ using System.Windows.Forms;
 namespace EScript.Tests
 {
     /// <summary>
-    /// A control shown in a form as the main window hosts it, used as a user uses it: text typed
-    /// into the focused box, keys pressed there (as CustomizedTextBoxTests.Press sends them).
+    /// A control shown in a form as the main window hosts it, or a form of its own, used as a user
+    /// uses it: text typed into the focused box, keys pressed there (as CustomizedTextBoxTests.Press
+    /// sends them).
     /// </summary>
     internal sealed class ControlHost : IDisposable
     {
-        public readonly Form Form = new Form { Width = 800, Height = 700 };
+        public readonly Form Form;
 
-        public ControlHost(Control control)
+        public ControlHost(Control control) : this(new Form { Width = 800, Height = 700 })
         {
             Form.Controls.Add(control);
+        }
+
+        public ControlHost(Form form)
+        {
+            Form = form;
             Form.Show();
             Application.DoEvents();
         }

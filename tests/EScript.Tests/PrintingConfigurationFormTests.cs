@@ -9,7 +9,12 @@ using Store = IxteLor.WindowsFormsSettings.PrinterSettings;
 
 namespace EScript.Tests
 {
-    /// <summary>Needs the printer stand-in (stubs/printer.sh, queue PDF). Puts the saved print settings back.</summary>
+    /// <summary>
+    /// Needs the printer stand-in (stubs/printer.sh, queue PDF). Puts the saved print settings back.
+    /// Runs alone: another test's print preview open at the same time would be taken for its own.
+    /// </summary>
+    [CollectionDefinition("Printing configuration", DisableParallelization = true)]
+    [Collection("Printing configuration")]
     public class PrintingConfigurationFormTests
     {
         [Fact]

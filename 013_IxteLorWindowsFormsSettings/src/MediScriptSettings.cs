@@ -7,8 +7,9 @@ namespace IxteLor.WindowsFormsSettings
     /// Per-user store of the practice, doctor, pricing and database settings that Settings reads.
     /// The defaults point at the stand-ins: the SQLite medicines database next to the program
     /// (|DataDirectory| is the program's folder) and a Patients folder under the working folder,
-    /// written "./Patients": Mono maps the "\\" that the patient file service appends only in a
-    /// path it resolves with a separator in it, and a bare "Patients" becomes a folder "Patients\xx".
+    /// written "./Patients": under MONO_IOMAP, Mono turns the "\" that the patient file service puts
+    /// after the folder into "/" only in a path that already holds a "/"; from a bare "Patients" it
+    /// made a folder named "Patients\sm" and the save then failed.
     /// </summary>
     public sealed class MediScriptSettings : ApplicationSettingsBase
     {

@@ -50,19 +50,10 @@ namespace EScript.WindowsFormsApplication
             NewRecord();
         }
 
-        /// <summary>
-        /// The patient folder in full: the file service joins its paths with "\\", which Mono's
-        /// MONO_IOMAP maps in full paths only.
-        /// </summary>
-        private static string PatientFilePath
-        {
-            get { return System.IO.Path.GetFullPath(Settings.PatientFilePath); }
-        }
-
         private void NewRecord()
         {
             ShowProductBrowser(false);
-            patientControl.BindControl(PatientFilePath, Settings.DataProvider, Settings.ConnectionStringXP);
+            patientControl.BindControl(Settings.PatientFilePath, Settings.DataProvider, Settings.ConnectionStringXP);
             scriptControl.BindControl(new Script(), Settings.DataProvider, Settings.ConnectionStringXP,
                 Settings.Schedule0Markup, Settings.Schedule1to7Cond1RValue, Settings.Schedule1to7Cond1Markup,
                 Settings.Schedule1to7Cond2RValue, Settings.Schedule1to7Cond2Markup, Settings.Schedule99Markup);
@@ -122,7 +113,7 @@ namespace EScript.WindowsFormsApplication
             practice.PracticePostalAddressLineTwo = Settings.PracticePostalAddressLineTwo;
             practice.PracticePostalAddressLineThree = Settings.PracticePostalAddressLineThree;
             patient.ScriptHistoryList.Add(script);
-            if (new PatientManagementFileService().SavePatientFile(PatientFilePath, patient, false) == null)
+            if (new PatientManagementFileService().SavePatientFile(Settings.PatientFilePath, patient, false) == null)
             {
                 ShowMessage("The patient could not be saved!");
                 return;

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Configuration;
 
 namespace IxteLor.WindowsFormsSettings
@@ -11,26 +10,13 @@ namespace IxteLor.WindowsFormsSettings
     /// after the folder into "/" only in a path that already holds a "/"; from a bare "Patients" it
     /// made a folder named "Patients\sm" and the save then failed.
     /// </summary>
-    public sealed class MediScriptSettings : ApplicationSettingsBase
+    public sealed class MediScriptSettings : SettingsStore
     {
         private static readonly MediScriptSettings defaultInstance = (MediScriptSettings)Synchronized(new MediScriptSettings());
 
         public static MediScriptSettings Default
         {
             get { return defaultInstance; }
-        }
-
-        /// <summary>
-        /// Mono's settings provider writes a value still at its default as empty, which reads back
-        /// as "" for a string: every value is set to itself first so that it is written as it is.
-        /// </summary>
-        protected override void OnSettingsSaving(object sender, CancelEventArgs e)
-        {
-            foreach (SettingsPropertyValue value in PropertyValues)
-            {
-                value.PropertyValue = value.PropertyValue;
-            }
-            base.OnSettingsSaving(sender, e);
         }
 
         [UserScopedSetting]

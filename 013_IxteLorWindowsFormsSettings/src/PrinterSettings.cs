@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Configuration;
 using System.Drawing;
 
@@ -8,26 +7,13 @@ namespace IxteLor.WindowsFormsSettings
     /// Per-user store of the print layout that Settings reads: printer, paper, signature picture,
     /// the fonts (defaults as PrintingConfigurationForm's Reset sets them), margins and offsets.
     /// </summary>
-    public sealed class PrinterSettings : ApplicationSettingsBase
+    public sealed class PrinterSettings : SettingsStore
     {
         private static readonly PrinterSettings defaultInstance = (PrinterSettings)Synchronized(new PrinterSettings());
 
         public static PrinterSettings Default
         {
             get { return defaultInstance; }
-        }
-
-        /// <summary>
-        /// Mono's settings provider writes a value still at its default as empty, which reads back
-        /// as "" for a string: every value is set to itself first so that it is written as it is.
-        /// </summary>
-        protected override void OnSettingsSaving(object sender, CancelEventArgs e)
-        {
-            foreach (SettingsPropertyValue value in PropertyValues)
-            {
-                value.PropertyValue = value.PropertyValue;
-            }
-            base.OnSettingsSaving(sender, e);
         }
 
         [UserScopedSetting]

@@ -10,7 +10,7 @@ set -e
 QUEUE=${1:-PDF}
 if ! lpstat -r 2>/dev/null | grep -q "scheduler is running"; then
     /usr/sbin/cupsd
-    until lpstat -r 2>/dev/null | grep -q "scheduler is running"; do sleep 1; done
+    for i in $(seq 30); do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 1; done
 fi
 lpadmin -p "$QUEUE" -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 lpadmin -d "$QUEUE"

@@ -158,6 +158,7 @@ namespace EScript.WindowsFormsControls
         {
             _script = new MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Script();
             BindScript();
+            txtScriptRepeat.Text = _script.Repeat.ToString();
             SetFocus();
         }
 

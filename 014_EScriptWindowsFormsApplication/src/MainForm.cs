@@ -33,7 +33,7 @@ namespace EScript.WindowsFormsApplication
             scriptControl.NewRecord += (s, sc) => NewRecord();
             patientControl.PrintRecord += (s, p) => PrintRecord();
             scriptControl.PrintRecord += (s, sc) => PrintRecord();
-            patientControl.LoadRepeatScript += (s, p) => scriptControl.Script = p.RepeatScript ?? p.LatestScript;
+            patientControl.LoadRepeatScript += (s, p) => scriptControl.Script = NewScriptFrom(p.RepeatScript ?? p.LatestScript);
             scriptControl.ShowGenericAndEthnicProductBrowser += (s, sc) => ShowProductBrowser(true);
             searchControl.AddToScript += searchControl_AddToScript;
             patientControl.Message += (s, m) => ShowMessage(m);
@@ -58,6 +58,37 @@ namespace EScript.WindowsFormsApplication
                 Settings.Schedule0Markup, Settings.Schedule1to7Cond1RValue, Settings.Schedule1to7Cond1Markup,
                 Settings.Schedule1to7Cond2RValue, Settings.Schedule1to7Cond2Markup, Settings.Schedule99Markup);
             patientControl.SetFocus();
+        }
+
+        /// <summary>
+        /// A new script (its own ID and date) with copies of the lines and the repeat count of a script
+        /// from the patient's history, so that editing and printing it leave that entry as it was.
+        /// </summary>
+        private static Script NewScriptFrom(Script script)
+        {
+            if (script == null) return null;
+            Script copy = new Script();
+            copy.Repeat = script.Repeat;
+            foreach (ScriptLine line in script.ScriptLineList)
+            {
+                copy.ScriptLineList.Add(new ScriptLine
+                {
+                    UniqueLorvalorCode = line.UniqueLorvalorCode,
+                    ProductDescription = line.ProductDescription,
+                    NappiCodeFirstSixDigits = line.NappiCodeFirstSixDigits,
+                    NappiSuffixLastThreeDigits = line.NappiSuffixLastThreeDigits,
+                    ScriptDescription = line.ScriptDescription,
+                    PackSize = line.PackSize,
+                    StandardPackSize = line.StandardPackSize,
+                    ICD10 = line.ICD10,
+                    Visible = line.Visible,
+                    IsSchedule6or7 = line.IsSchedule6or7,
+                    Schedule = line.Schedule,
+                    UnitCost = line.UnitCost,
+                    Price = line.Price
+                });
+            }
+            return copy;
         }
 
         private void ShowProductBrowser(bool visible)

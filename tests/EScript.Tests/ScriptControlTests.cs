@@ -101,6 +101,22 @@ namespace EScript.Tests
             }
         }
 
+        [Fact]
+        public void ResetMakesANewScriptAndTheRepeatBoxShowsItsCount()
+        {
+            var script = new Script();
+            ScriptControl control = Bind(script);
+            using (var host = new ControlHost(control))
+            {
+                host.Find<TextBox>("txtScriptRepeat").Text = "3";
+                host.Find<Button>("btnCancelReset").PerformClick();
+                Assert.NotSame(script, control.Script);
+                Assert.Equal(3, script.Repeat);
+                Assert.Equal("0", control.Repeat);
+                Assert.Equal(0, control.Script.Repeat);
+            }
+        }
+
         [Theory]
         [InlineData(10, 20, 30, 0, 100, 18.75)]     // schedule 0: 25% on the pack's share of the cost
         [InlineData(60, 30, 30, 5, 100, 90)]        // schedules 1-7 below Cond1RValue: 50%

@@ -199,6 +199,7 @@ namespace MiteVel.Lorvalor.EscriptDomain.ServiceObjects
         public List<ActiveSubstanceDTO> GetActiveSubstances(string uniqueLorvalorCode)
         {
             ProductDTO product = ProductList.Find(delegate (ProductDTO P) { return P.UniqueLorvalorCode == uniqueLorvalorCode; });
+            if (product == null) return new List<ActiveSubstanceDTO>();
             if (product.ActiveSubstanceList.Count > 0) return product.ActiveSubstanceList;
 
             List<ActiveSubstanceDTO> activeSubstanceList = new List<ActiveSubstanceDTO>();

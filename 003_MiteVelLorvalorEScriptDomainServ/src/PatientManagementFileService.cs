@@ -74,10 +74,16 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
             {
                 XmlSerializer xs = new XmlSerializer(typeof(Patient));
                 TextReader tr = new StreamReader(filePath);
-                Patient patient = (Patient)xs.Deserialize(tr);
-                tr.Close();
-                tr.Dispose();
-                return patient;
+                try
+                {
+                    Patient patient = (Patient)xs.Deserialize(tr);
+                    return patient;
+                }
+                finally
+                {
+                    tr.Close();
+                    tr.Dispose();
+                }
             }
             return null;
         }
@@ -85,7 +91,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
         public Patient SavePatientFile(string dirPath, Patient patient, bool encryptData)
         {
             string descriptorNoSpace = patient.Descriptor.Replace(" ", "");
-            patient.PatientID = Guid.NewGuid().ToString();
+            if (patient.PatientID.Length == 0) patient.PatientID = Guid.NewGuid().ToString();
             DirectoryInfo di = new DirectoryInfo(dirPath + "\\" + descriptorNoSpace.Substring(0, 2));
             if (!di.Exists)
             {

@@ -266,6 +266,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
             foreach (IActiveSubstance substance in retval)
             {
                 IActiveSubstanceLookup lookup = allActiveSubstances.Find(delegate(IActiveSubstanceLookup p) { return p.GenericCode == substance.GenericCode; });
+                if (lookup == null) continue;
                 substance.Description = lookup.Description;
                 substance.ClassCode = lookup.ClassCode;
             }

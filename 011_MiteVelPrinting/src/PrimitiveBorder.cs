@@ -96,6 +96,7 @@ namespace MiteVel.Printing
 			{
 				graphics.DrawRectangle(pen, x, y, Width, Height);
 			}
+			pen.Dispose();
 
 			// The height is returned whether or not the rectangle was drawn, so measuring and
 			// drawing agree.

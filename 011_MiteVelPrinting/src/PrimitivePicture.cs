@@ -127,6 +127,7 @@ namespace MiteVel.Printing
 						TopOffset = 0;
 					}
 					size = new Size(Width, Height);
+					Image loaded = img;
 					if (img.Width > Width)
 					{
 						img = ResizeImage(img, size);
@@ -135,6 +136,7 @@ namespace MiteVel.Printing
 					{
 						img = ResizeImage(img, size);
 					}
+					if (img != loaded) loaded.Dispose();
 					switch(Alignment)
 					{
 						case Enums.Alignment.Left:

@@ -94,11 +94,12 @@ namespace MiteVel.Printing
 
 			if (makeItStick)
 			{
-				// The line always ends 2 px short of the right edge, so Width only sets where it
-				// starts. Example: Right alignment with Width 100 gives a 100 px line.
-				graphics.DrawLine(pen, x, y, elementBounds.Right - 2, y);
+				// The line is Width long from x. Example: Right alignment with Width 100 gives a
+				// 100 px line ending 2 px short of the right edge.
+				graphics.DrawLine(pen, x, y, x + Width, y);
 			}
 
+			pen.Dispose();
 			return Height;
 		}
 	}

@@ -54,7 +54,7 @@ namespace MiteVel.Printing {
 					text=this.ReduceLength(text, engine, graphics, elementBounds);
 					// A run with no space that still overflows cannot be split, so the loop stops
 					// and keeps that text whole on one line.
-					if(text.Length==0) { break; }
+					if(text.Length==0) { text=this.Text.Remove(0,reducedLength); break; }
 					strings.Add(text);
 					reducedLength+=text.Length;
 					// reducedLength counts only the words taken, not the spaces dropped at the
@@ -126,7 +126,8 @@ namespace MiteVel.Printing {
 		private float CalculateWidth(string text, PrintEngine engine, Graphics graphics) {
 			if(text==null) { return 0F; }
 			if(text.Length==0) { return 0F; }
-			RectangleF bounds=getCharRegion(text, graphics).GetBounds(graphics);
+			RectangleF bounds;
+			using(Region region=getCharRegion(text, graphics)) { bounds=region.GetBounds(graphics); }
 			// Adds 2 px to the measured glyph bounds, so widths run a little wide and wrapping
 			// starts slightly early.
 			return bounds.Width+2F;
@@ -145,7 +146,7 @@ namespace MiteVel.Printing {
 			return retVal;
 		}
 		private Region getCharRegion(string text, Graphics g) {
-			StringFormat sFormat=new StringFormat();
+			using(StringFormat sFormat=new StringFormat()) {
 			sFormat.Trimming=StringTrimming.None;
 			sFormat.FormatFlags=StringFormatFlags.NoWrap|StringFormatFlags.NoClip;
 			sFormat.SetMeasurableCharacterRanges(new CharacterRange[] { new CharacterRange(0, text.Length) });
@@ -155,6 +156,7 @@ namespace MiteVel.Printing {
 			RectangleF rectF=new RectangleF(0.0F, 0.0F, size.Width, size.Height);
 			Region[] chRange=g.MeasureCharacterRanges(text, this.PrintFont, rectF, sFormat);
 			return chRange[0];
+			}
 		}
 		#endregion
 	}

@@ -219,7 +219,9 @@ namespace MiteVel.Printing
 							{
 								var primitiveBounds = new Rectangle(Left, y, Width, Height);
 								var primitiveHeight = (int)primitive.CalculateHeight(engine, graphics, primitiveBounds);
-								if (y + primitiveHeight < Top + Height)
+								// A primitive taller than the whole box is drawn at the top of a page
+								// anyway, since no later page has more room for it.
+								if (y + primitiveHeight < Top + Height || y == Top)
 								{
 									y += (int)primitive.Draw(engine, graphics, primitiveBounds);
 									// Only drawn content is removed. The border stays in the list,

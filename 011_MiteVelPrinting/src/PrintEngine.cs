@@ -31,6 +31,12 @@ namespace MiteVel.Printing
 				}
 			}
 
+			// PrinterSettings.DefaultPageSettings may hand out a new copy on each read, so the page
+			// settings are taken once, for the chosen printer, and the paper, margins and area below
+			// are set and read on the document's own. The pages are printed with them too, so the
+			// boxes laid out in this area sit inside the page's margin bounds.
+			this.DefaultPageSettings=this.PrinterSettings.DefaultPageSettings;
+
 			// Paper sizes are read after the printer is chosen, because each printer lists its own
 			// sizes; an unmatched name keeps that printer's default paper.
 			if(paperName.Length>0)
@@ -42,33 +48,30 @@ namespace MiteVel.Printing
 						continue;
 					}
 
-					this.PrinterSettings.DefaultPageSettings.PaperSize=paperSize;
+					this.DefaultPageSettings.PaperSize=paperSize;
 					break;
 				}
 			}
 
-			this.PrinterSettings.DefaultPageSettings.Margins.Top=marginTop;
-			this.PrinterSettings.DefaultPageSettings.Margins.Bottom=marginBottom;
-			this.PrinterSettings.DefaultPageSettings.Margins.Left=marginLeft;
-			this.PrinterSettings.DefaultPageSettings.Margins.Right=marginRight;
+			this.DefaultPageSettings.Margins.Top=marginTop;
+			this.DefaultPageSettings.Margins.Bottom=marginBottom;
+			this.DefaultPageSettings.Margins.Left=marginLeft;
+			this.DefaultPageSettings.Margins.Right=marginRight;
 			// Portrait is forced so the paper height and width below match the page as printed.
-			this.PrinterSettings.DefaultPageSettings.Landscape=false;
-			// The pages are printed with these settings too, so the boxes laid out in this area sit
-			// inside the page's margin bounds (under Mono the document kept its own 1-inch margins).
-			this.DefaultPageSettings=this.PrinterSettings.DefaultPageSettings;
+			this.DefaultPageSettings.Landscape=false;
 
 			// Sizes and margins are in hundredths of an inch, so Letter (850 by 1100) with 100 on
 			// each side gives a 650 by 900 area at (100,100).
-			paperHeight=this.PrinterSettings.DefaultPageSettings.PaperSize.Height;
-			paperHeight-=this.PrinterSettings.DefaultPageSettings.Margins.Top;
-			paperHeight-=this.PrinterSettings.DefaultPageSettings.Margins.Bottom;
+			paperHeight=this.DefaultPageSettings.PaperSize.Height;
+			paperHeight-=this.DefaultPageSettings.Margins.Top;
+			paperHeight-=this.DefaultPageSettings.Margins.Bottom;
 
-			paperWidth=PrinterSettings.DefaultPageSettings.PaperSize.Width;
-			paperWidth-=PrinterSettings.DefaultPageSettings.Margins.Left;
-			paperWidth-=PrinterSettings.DefaultPageSettings.Margins.Right;
+			paperWidth=this.DefaultPageSettings.PaperSize.Width;
+			paperWidth-=this.DefaultPageSettings.Margins.Left;
+			paperWidth-=this.DefaultPageSettings.Margins.Right;
 
-			return new Rectangle(this.PrinterSettings.DefaultPageSettings.Margins.Left,
-				this.PrinterSettings.DefaultPageSettings.Margins.Top,paperWidth,paperHeight);
+			return new Rectangle(this.DefaultPageSettings.Margins.Left,
+				this.DefaultPageSettings.Margins.Top,paperWidth,paperHeight);
 		}
 
 		private readonly ArrayList _printElements=new ArrayList();
@@ -96,12 +99,14 @@ namespace MiteVel.Printing
 
 		public void ShowPreview()
 		{
-			PrintPreviewDialog printPreviewDialog=new PrintPreviewDialog();
-			printPreviewDialog.Document=this;
-			printPreviewDialog.Width=800;
-			printPreviewDialog.Height=600;
+			using(PrintPreviewDialog printPreviewDialog=new PrintPreviewDialog())
+			{
+				printPreviewDialog.Document=this;
+				printPreviewDialog.Width=800;
+				printPreviewDialog.Height=600;
 
-			printPreviewDialog.ShowDialog();
+				printPreviewDialog.ShowDialog();
+			}
 		}
 
 		/// <summary>

@@ -128,6 +128,7 @@ namespace EScript.WindowsFormsControls
 				return false;
 			}
 			ClearForm();
+			txtPatientLastName.TextChanged -= txtPatientLastName_TextChanged;
 			txtPatientLastName.TextChanged += txtPatientLastName_TextChanged;
 			pnlMoreInformation.Visible = false;
 			return true;
@@ -434,6 +435,7 @@ namespace EScript.WindowsFormsControls
 				{
 					_patientLastNameBound = false;
 					txtPatientLastName.TextChanged += txtPatientLastName_TextChanged;
+					return;
 				}
 				_patientLastNameBound = true;
 			}
@@ -860,9 +862,10 @@ namespace EScript.WindowsFormsControls
 				}
 			}
 			// Built from the form only to validate and compare descriptors; it carries no
-			// PatientID.
+			// PatientID, and the ID number, which the form does not show, is the loaded one's.
 			var pt = new Patient()
 					 {
+						 IDNumber = p.IDNumber,
 						 LastName = txtPatientLastName.Text,
 						 FirstName = txtPatientFirstName.Text,
 						 DOB = txtPatientAge.Text,

@@ -132,7 +132,7 @@ namespace EScript.WindowsFormsControls
                             {
                                 scriptLine.Schedule = schedule;
                             }
-                            if (schedule >= 6)
+                            if (schedule == 6 || schedule == 7)
                             {
                                 scriptLine.IsSchedule6or7 = true;
                             }
@@ -1981,7 +1981,8 @@ namespace EScript.WindowsFormsControls
                             {
                                 return rValue + _schedule1to7Cond2Markup;
                             }
-                            break;
+                            // Between the two R-values neither markup applies.
+                            return rValue;
                         }
                     case 99:
                         {
@@ -2098,7 +2099,7 @@ namespace EScript.WindowsFormsControls
             MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO product = GetLorvalorProduct(productDescription);
             if (product != null)
             {
-                returnValue.UniqueLorvalorCode = product.LorvalorGenericIdCode;
+                returnValue.UniqueLorvalorCode = product.UniqueLorvalorCode;
                 returnValue.NappiCodeFirstSixDigits = product.NappiCodeFirstSixDigits;
                 returnValue.NappiSuffixLastThreeDigits = product.NappiSuffixLastThreeDigits;
                 returnValue.UnitCost = product.CostPriceInclVat;
@@ -2107,7 +2108,7 @@ namespace EScript.WindowsFormsControls
                 {
                     returnValue.Schedule = schedule;
                 }
-                if (schedule >= 6)
+                if (schedule == 6 || schedule == 7)
                 {
                     returnValue.IsSchedule6or7 = true;
                 }

@@ -32,14 +32,15 @@ namespace EScript.WindowsFormsApplication
             bool printerMatch = false;
             bool paperMatch = false;
 
-            // With no printers installed the form is closed and marked cancelled, but the code
-            // below still runs in this call.
+            // With no printers installed the form is closed and marked cancelled, and nothing
+            // below reads the missing printer's settings.
             if (PrinterSettings.InstalledPrinters.Count == 0)
             {
                 MessageBox.Show("You have not installed any printers! You cannot Configure Printer and Font Settings without a printer installed!",
                     "No Printers Found", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.Cancelled = true;
                 this.Close();
+                return;
             }
             foreach (Object printer in PrinterSettings.InstalledPrinters)
             {
@@ -403,6 +404,7 @@ namespace EScript.WindowsFormsApplication
                 // Cancel does not undo this.
                 Settings.SignaturePicturePath = this.openFileDialog1.FileName;
                 Bitmap signatureBitmap = new Bitmap(Settings.SignaturePicturePath);
+                if (this.picSignature.Image != null) this.picSignature.Image.Dispose();
                 this.picSignature.Image = signatureBitmap;
                 this.txtPathToPicture.Text = Settings.SignaturePicturePath;
             }

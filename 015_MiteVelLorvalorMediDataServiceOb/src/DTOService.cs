@@ -192,13 +192,16 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
         }
 
         /// <summary>
-        /// Loads the product list if needed. Find returns null for an unknown code, which makes the
-        /// Count check throw. The first result is stored on the cached product, so later calls with
-        /// the same code skip the database.
+        /// Loads the product list if needed. An unknown code gives an empty list. The first result is
+        /// stored on the cached product, so later calls with the same code skip the database.
         /// </summary>
         public List<IActiveSubstanceDTO> GetActiveSubstances(string uniqueLorvalorCode)
         {
 			var iProductDTO = ProductList.Find(P => P.UniqueLorvalorCode == uniqueLorvalorCode);
+            if ( iProductDTO == null )
+            {
+                return new List<IActiveSubstanceDTO>();
+            }
             if ( iProductDTO.ActiveSubstanceList.Count > 0 )
             {
                 return iProductDTO.ActiveSubstanceList;

@@ -121,11 +121,10 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
 			try
 			{
 				var action = key.Substring(0, 1);
-				var amount = Int32.Parse(key.Substring(1, 6));
+				var amount = (decimal)Int32.Parse(key.Substring(1, 6));
 				if (amount > 0)
 				{
-					// Integer division drops the fraction: digits "000150" give 150 / 100 = 1, and
-					// "000050" gives 0.
+					// The digits hold hundredths: "000150" gives 1.5, and "000050" gives 0.5.
 					amount = amount / 100;
 				}
 				else
@@ -248,11 +247,12 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
         {
             var substances = DataAccess.ActiveSubstanceDao.GetActiveSubstancesForProduct(uniqueLorvalorCode);
             // Loads the whole lookup table for each call. A product substance whose generic code
-            // is missing from the table makes lookup null and the next line throws.
+            // is missing from the table keeps the description and class it was read with.
             var substanceLookups = DataAccess.ActiveSubstanceDao.GetActiveSubstances();
             foreach (var substance in substances)
             {
                 var lookup = substanceLookups.Find(P => P.GenericCode == substance.GenericCode);
+                if (lookup == null) continue;
                 substance.Description = lookup.Description;
                 substance.ClassCode = lookup.ClassCode;
             }

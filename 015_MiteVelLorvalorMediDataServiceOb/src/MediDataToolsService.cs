@@ -57,15 +57,18 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
                     validationResults.Add("Update.dbf - Could not read the table.");
                 else
                     validationResults.Add("UPDATE.dbf - Success.");
-                if (dataUpdate.Key.Length > 0)
-                    validationResults.Add("Database is Encrypted");
-                else
-                    validationResults.Add("Database is NOT Encrypted");
+                if (dataUpdate != null)
+                {
+                    if (dataUpdate.Key.Length > 0)
+                        validationResults.Add("Database is Encrypted");
+                    else
+                        validationResults.Add("Database is NOT Encrypted");
 
-                if (dataUpdate.VersionInt == 0)
-                    validationResults.Add("Database is a Demo Database");
-                else
-                    validationResults.Add("Database is a Release Database");
+                    if (dataUpdate.VersionInt == 0)
+                        validationResults.Add("Database is a Demo Database");
+                    else
+                        validationResults.Add("Database is a Release Database");
+                }
             }
             catch (Exception ex)
             {
@@ -111,7 +114,7 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
             }
             try
             {
-                var dosages = MediDataService.Instance(_dataProvider, _connectionString).GetDosageActionList();
+                var dosages = MediDataService.Instance(_dataProvider, _connectionString).GetDosageInstructionList();
                 if (dosages == null || dosages.Count == 0)
                     validationResults.Add("INST007.dbf - Could not read the table.");
                 else

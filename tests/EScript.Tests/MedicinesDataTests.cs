@@ -78,8 +78,10 @@ namespace EScript.Tests
         [Fact]
         public void ActiveSubstancesOfAProductCarryNameAndDose()
         {
+            DTOService service = MedicinesDb.Service();
             Assert.Equal(new[] { "PARACETAMOL 500 mg", "CODEINE 10 mg" },
-                MedicinesDb.Service().GetActiveSubstances("0100004").Select(s => s.Description + " " + s.Dosage));
+                service.GetActiveSubstances("0100004").Select(s => s.Description + " " + s.Dosage));
+            Assert.Empty(service.GetActiveSubstances("0199999"));
         }
 
         [Fact]

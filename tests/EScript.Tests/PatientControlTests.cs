@@ -31,6 +31,10 @@ namespace EScript.Tests
                 host.Type("0825551234");
                 host.Press(Keys.Control | Keys.Return);
                 Assert.Empty(messages);
+                var service = new PatientManagementFileService();
+                Patient first = service.GetPatientFile(dir, "smith_john_0825551234__", false);
+                first.IDNumber = "7601015555088";   // kept in the file; the form does not show it
+                service.SavePatientFile(dir, first, false);
 
                 control.BindControl(dir, MedicinesDb.Provider, connectionString);
                 control.SetFocus();
@@ -44,8 +48,8 @@ namespace EScript.Tests
                 host.Press(Keys.Return, Keys.Return, Keys.Return);
                 host.Type("5 Oak Street");
                 host.Press(Keys.Control | Keys.Return);
-                Patient saved = new PatientManagementFileService().GetPatientFile(dir, "smith_john_0825551234__", false);
-                Assert.Equal("5 Oak Street", saved.Address);
+                Patient saved = service.GetPatientFile(dir, "smith_john_0825551234__", false);
+                Assert.Equal(new[] { "5 Oak Street", "7601015555088", first.PatientID }, new[] { saved.Address, saved.IDNumber, saved.PatientID });
 
                 control.BindControl(dir, MedicinesDb.Provider, connectionString);
                 control.SetFocus();

@@ -52,8 +52,8 @@ namespace EScript.Tests
                 host.Press(Keys.Return, Keys.Return);
 
                 ScriptLine line = Assert.Single(script.ScriptLineList);
-                Assert.Equal(new object[] { "DOLORAN Tablet 500 mg", "Take 2 Tablets twice a day by mouth", 30, "R51", 17.31 },
-                    new object[] { line.ProductDescription, line.ScriptDescription, line.PackSize, line.ICD10, Math.Round(line.Price, 2) });
+                Assert.Equal(new object[] { "DOLORAN Tablet 500 mg", "0100001", "Take 2 Tablets twice a day by mouth", 30, "R51", 17.31 },
+                    new object[] { line.ProductDescription, line.UniqueLorvalorCode, line.ScriptDescription, line.PackSize, line.ICD10, Math.Round(line.Price, 2) });
                 Assert.Equal("R 17.31 (incl.)", host.Find<Label>("lblTotalPrice").Text);
                 Assert.Same(host.Find<TextBox>("txtProductDescription"), host.Focused);
             }
@@ -102,6 +102,36 @@ namespace EScript.Tests
         }
 
         [Fact]
+        public void OnlyLinesOfSchedule6Or7ProductsAreFlaggedSo()
+        {
+            var script = new Script();
+            ScriptControl control = Bind(script);
+            var product = control.GetLorvalorProduct("CODOLAN Tablet 500/10 mg");
+            string schedule = product.DrugSchedule;
+            try
+            {
+                product.DrugSchedule = "99";
+                using (var host = new ControlHost(control))
+                {
+                    control.SetFocus();
+                    host.Type("CODOLAN Tablet 500/10 mg");
+                    host.Press(Keys.Return, Keys.Return, Keys.Control | Keys.Return);
+                }
+                ScriptLine line = Assert.Single(script.ScriptLineList);
+                Assert.False(line.IsSchedule6or7);
+                control.Script = script;   // handed back, as a repeat script is
+                Assert.False(line.IsSchedule6or7);
+                product.DrugSchedule = "7";
+                control.Script = script;
+                Assert.True(line.IsSchedule6or7);
+            }
+            finally
+            {
+                product.DrugSchedule = schedule;
+            }
+        }
+
+        [Fact]
         public void ResetMakesANewScriptAndTheRepeatBoxShowsItsCount()
         {
             var script = new Script();
@@ -121,7 +151,7 @@ namespace EScript.Tests
         [InlineData(10, 20, 30, 0, 100, 18.75)]     // schedule 0: 25% on the pack's share of the cost
         [InlineData(60, 30, 30, 5, 100, 90)]        // schedules 1-7 below Cond1RValue: 50%
         [InlineData(150, 30, 30, 7, 100, 180)]      // schedules 1-7 from Cond2RValue up: R30 flat
-        [InlineData(75, 30, 30, 3, 50, 0)]          // schedules 1-7 between the two R-values: no price
+        [InlineData(75, 30, 30, 3, 50, 75)]         // schedules 1-7 between the two R-values: no markup
         [InlineData(40, 20, 20, 99, 100, 50)]       // schedule 99: 25%
         [InlineData(40, 20, 20, 8, 100, 0)]         // any other schedule
         [InlineData(40, 0, 20, 0, 100, 0)]          // no standard pack size

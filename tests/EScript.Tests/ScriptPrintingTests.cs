@@ -122,6 +122,38 @@ namespace EScript.Tests
             Assert.Equal(2, Pages(Print(NewPatient(20))).Length);
         }
 
+        sealed class Printable : IPrintable
+        {
+            readonly System.Action<PrintElement> render;
+            public Printable(System.Action<PrintElement> render) { this.render = render; }
+            public void Render(PrintElement element) { render(element); }
+        }
+
+        /// <summary>Stops after three pages, where an engine that never ends would go on.</summary>
+        sealed class ThreePagesAtMost : PrintEngine
+        {
+            int pages;
+            protected override void OnPrintPage(PrintPageEventArgs e)
+            {
+                base.OnPrintPage(e);
+                if (++pages == 3) e.HasMorePages = false;
+            }
+        }
+
+        [Fact]
+        public void AWordWiderThanItsBoxIsPrintedAndAnItemTallerThanTheProductBoxEndsThePrint()
+        {
+            var engine = new ThreePagesAtMost();
+            Rectangle area = engine.UpdatePrintableArea("A4", "", 50, 50, 50, 50);
+            engine.AddPrintObject(new Printable(e => e.AddText("E-Mail: reception@averyverylongpracticename.example.org", Brushes.Black, F,
+                Enums.Alignment.Left)), Enums.RenderFormat.Static, area.Left, area.Top, 100, 100, Brushes.White);
+            engine.AddPrintObject(new Printable(e => e.AddText(string.Join(" ", Enumerable.Repeat("Sig", 20)), Brushes.Black, F,
+                Enums.Alignment.Left)), Enums.RenderFormat.Repeatable, area.Left, area.Top + 200, 100, 30, Brushes.White);
+
+            Bitmap page = Assert.Single(Pages(engine));
+            Assert.True(Inked(page, area.Top + 4 + (int)F.GetHeight(100) + 2, area.Top + 100));   // the address, on the line below "E-Mail:"
+        }
+
         [Fact]
         public void HiddenLinesAreLeftOutOfProductsAndSecuritySums()
         {

@@ -147,15 +147,15 @@ namespace MiteVel.Printing {
 		}
 		private Region getCharRegion(string text, Graphics g) {
 			using(StringFormat sFormat=new StringFormat()) {
-			sFormat.Trimming=StringTrimming.None;
-			sFormat.FormatFlags=StringFormatFlags.NoWrap|StringFormatFlags.NoClip;
-			sFormat.SetMeasurableCharacterRanges(new CharacterRange[] { new CharacterRange(0, text.Length) });
-			// The third argument is the font style cast to int, which this overload takes as a
-			// layout width.
-			SizeF size=g.MeasureString(text, PrintFont, (int)this.PrintFont.Style);
-			RectangleF rectF=new RectangleF(0.0F, 0.0F, size.Width, size.Height);
-			Region[] chRange=g.MeasureCharacterRanges(text, this.PrintFont, rectF, sFormat);
-			return chRange[0];
+				sFormat.Trimming=StringTrimming.None;
+				sFormat.FormatFlags=StringFormatFlags.NoWrap|StringFormatFlags.NoClip;
+				sFormat.SetMeasurableCharacterRanges(new CharacterRange[] { new CharacterRange(0, text.Length) });
+				// The third argument is the font style cast to int, which this overload takes as a
+				// layout width.
+				SizeF size=g.MeasureString(text, PrintFont, (int)this.PrintFont.Style);
+				RectangleF rectF=new RectangleF(0.0F, 0.0F, size.Width, size.Height);
+				Region[] chRange=g.MeasureCharacterRanges(text, this.PrintFont, rectF, sFormat);
+				return chRange[0];
 			}
 		}
 		#endregion

@@ -5,7 +5,7 @@ using MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces;
 namespace MiteVel.Lorvalor.EScriptDomain.BusinessObjects
 {
     /// <summary>
-    /// Prescribing doctor; the constructor adds the only validation rule among these objects.
+    /// Prescribing doctor; the constructor adds the rule that the name and degree are required.
     /// </summary>
     public class Doctor : BusinessObject, IDoctor
     {

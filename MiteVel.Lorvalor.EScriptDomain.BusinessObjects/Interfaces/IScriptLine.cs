@@ -2,11 +2,11 @@ namespace MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces
 {
     public interface IScriptLine
     {
+        string UniqueLorvalorCode { get; set; }
+        string ProductDescription { get; set; }
         /// <summary>
         /// The Nappi code is held in two parts: the first six digits and a three-digit suffix.
         /// </summary>
-        string UniqueLorvalorCode { get; set; }
-        string ProductDescription { get; set; }
         string NappiCodeFirstSixDigits { get; set; }
         string NappiSuffixLastThreeDigits { get; set; }
         string ScriptDescription { get; set; }

@@ -59,7 +59,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
             };
         }
 
-        public static PatientDetailsPRO ToPatientContactPRO(Patient patient, Font fontStyle)
+        public static PatientDetailsPRO ToPatientDetailsPRO(Patient patient, Font fontStyle)
         {
             return new PatientDetailsPRO
             {
@@ -83,7 +83,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.PRO
                 if (!sl.Visible) { continue; }
 
                 // The field order must match the indexes read in ProductAndInstructionPRO.Render.
-                string product = sl.ProductDescription + "|" + sl.ScriptDescription + "|" + sl.PackSize + "|" + sl.ICD10 + "|" + sl.NappiCodeFirstSixDigits + "|" + sl.NappiSuffixLastThreeDigits; ;
+                string product = sl.ProductDescription + "|" + sl.ScriptDescription + "|" + sl.PackSize + "|" + sl.ICD10 + "|" + sl.NappiCodeFirstSixDigits + "|" + sl.NappiSuffixLastThreeDigits;
                 productList.Add(product);
             }
 

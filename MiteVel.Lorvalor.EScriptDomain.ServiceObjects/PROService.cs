@@ -55,7 +55,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
             PracticePRO practicePRO = Mapper.ToPracticePRO(doctorPractice, PracticePROFontStyle);
             PracticeAddressPRO practiceAddressPRO = Mapper.ToPracticeAddressPRO(doctorPractice, PracticeAddressPROFontStyle);
             PatientPRO patientPRO = Mapper.ToPatientPRO(patient, PatientPROFontStyle, PatientNameFontStyle);
-            PatientDetailsPRO patientDetailsPro = Mapper.ToPatientContactPRO(patient, PatientDetailsPROFontStyle);
+            PatientDetailsPRO patientDetailsPro = Mapper.ToPatientDetailsPRO(patient, PatientDetailsPROFontStyle);
             ProductAndInstructionPRO productPRO = Mapper.ToProduct(patient, InstructionFontStyle, ProductFontStyle);
             SecurityPRO securityPRO = Mapper.ToSecurity(patient, SecurityFontStyle);
 

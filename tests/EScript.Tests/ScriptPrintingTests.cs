@@ -173,7 +173,7 @@ namespace EScript.Tests
             var patient = new Patient { LastName = "Smith", DOB = "0" };
             var details = new PrintElement(null, Enums.RenderFormat.Static, 0, 0, 100, 100, Brushes.White);
             var name = new PrintElement(null, Enums.RenderFormat.Static, 0, 0, 100, 100, Brushes.White);
-            Mapper.ToPatientContactPRO(patient, F).Render(details);
+            Mapper.ToPatientDetailsPRO(patient, F).Render(details);
             Mapper.ToPatientPRO(patient, F, F).Render(name);
             Assert.Equal("Medical Scheme:|N/A|Scheme Number:|N/A|D.O.B: N/A", Texts(details));
             Assert.Equal("Patient Name:| Smith|Tel Number: |Address:|N/A", Texts(name));

@@ -49,8 +49,8 @@ namespace MiteVel.Lorvalor.EscriptDomain.ServiceObjects
             {
                 if (_productList.Count == 0)
                 {
-                    List<Med007.BusinessObjects.Interfaces.IProduct> l = _mds.GetProductList();
-                    foreach (Med007.BusinessObjects.Interfaces.IProduct product in l)
+                    List<Med007.BusinessObjects.Interfaces.IProduct> productList = _mds.GetProductList();
+                    foreach (Med007.BusinessObjects.Interfaces.IProduct product in productList)
                     {
                         _productList.Add(Mapper.ToProductDTO(product));
                     }
@@ -161,10 +161,10 @@ namespace MiteVel.Lorvalor.EscriptDomain.ServiceObjects
             {
                 if (_activeSubstanceList.Count == 0)
                 {
-                    List<Med007.BusinessObjects.Interfaces.IActiveSubstance> icd10List = _mds.GetActiveSubstances();
-                    foreach (Med007.BusinessObjects.Interfaces.IActiveSubstance icd10 in icd10List)
+                    List<Med007.BusinessObjects.Interfaces.IActiveSubstance> activeSubstanceList = _mds.GetActiveSubstances();
+                    foreach (Med007.BusinessObjects.Interfaces.IActiveSubstance activeSubstance in activeSubstanceList)
                     {
-                        _activeSubstanceList.Add(Mapper.ToActiveSubstaceDTO(icd10));
+                        _activeSubstanceList.Add(Mapper.ToActiveSubstaceDTO(activeSubstance));
                     }
                 }
                 return _activeSubstanceList;

@@ -52,14 +52,14 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
             foreach (string s in _index)
             {
                 Patient patient = new Patient();
-                string[] x = s.Split('_');
-                if (x.Length > 4)
+                string[] descriptorParts = s.Split('_');
+                if (descriptorParts.Length > 4)
                 {
-                    patient.LastName = x[0];
-                    patient.FirstName = x[1];
-                    patient.ContactNumber = x[2];
-                    patient.FileNumber = x[3];
-                    patient.DOB = x[4];
+                    patient.LastName = descriptorParts[0];
+                    patient.FirstName = descriptorParts[1];
+                    patient.ContactNumber = descriptorParts[2];
+                    patient.FileNumber = descriptorParts[3];
+                    patient.DOB = descriptorParts[4];
                 }
                 patientList.Add(patient);
             }
@@ -76,8 +76,7 @@ namespace MiteVel.Lorvalor.EScriptDomain.ServiceObjects
                 TextReader tr = new StreamReader(filePath);
                 try
                 {
-                    Patient patient = (Patient)xs.Deserialize(tr);
-                    return patient;
+                    return (Patient)xs.Deserialize(tr);
                 }
                 finally
                 {

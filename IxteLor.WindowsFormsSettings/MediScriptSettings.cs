@@ -4,7 +4,7 @@ namespace IxteLor.WindowsFormsSettings
 {
     /// <summary>
     /// Per-user store of the practice, doctor, pricing and database settings that Settings reads.
-    /// The defaults point at the stand-ins: the SQLite medicines database next to the program
+    /// The defaults point at the SQLite medicines database next to the program
     /// (|DataDirectory| is the program's folder) and a Patients folder under the working folder,
     /// written "./Patients": under MONO_IOMAP, Mono turns the "\" that the patient file service puts
     /// after the folder into "/" only in a path that already holds a "/"; from a bare "Patients" it

@@ -24,7 +24,7 @@ namespace IxteLor.WindowsFormsSettings
 
             set
             {
-                MediScriptSettings.Default["ShowQuickTipsOnStartup"] = value; ;
+                MediScriptSettings.Default["ShowQuickTipsOnStartup"] = value;
                 // Save persists the whole store, not just this key, so any other values already
                 // changed in memory on MediScriptSettings.Default are written out at the same
                 // time.
@@ -93,7 +93,7 @@ namespace IxteLor.WindowsFormsSettings
 
             set
             {
-                MediScriptSettings.Default["FoundDownloaderData"] = value; ;
+                MediScriptSettings.Default["FoundDownloaderData"] = value;
                 MediScriptSettings.Default.Save();
             }
         }
@@ -106,7 +106,7 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["LorvalorFolderPath"]; ;
+                return (string)MediScriptSettings.Default["LorvalorFolderPath"];
             }
 
             set
@@ -120,7 +120,7 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["ConnectionStringExtendedProperties"]; ;
+                return (string)MediScriptSettings.Default["ConnectionStringExtendedProperties"];
             }
 
             set
@@ -148,7 +148,7 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["ConnectionStringProviderXP"]; ;
+                return (string)MediScriptSettings.Default["ConnectionStringProviderXP"];
             }
 
             set
@@ -162,7 +162,7 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["DataProvider"]; ;
+                return (string)MediScriptSettings.Default["DataProvider"];
             }
 
             set
@@ -209,12 +209,12 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["PatientFilePath"]; ;
+                return (string)MediScriptSettings.Default["PatientFilePath"];
             }
 
             set
             {
-                MediScriptSettings.Default["PatientFilePath"] = value; ;
+                MediScriptSettings.Default["PatientFilePath"] = value;
                 MediScriptSettings.Default.Save();
             }
         }
@@ -279,7 +279,7 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["PracticeTel"]; ;
+                return (string)MediScriptSettings.Default["PracticeTel"];
             }
 
             set
@@ -307,7 +307,7 @@ namespace IxteLor.WindowsFormsSettings
         {
             get
             {
-                return (string)MediScriptSettings.Default["PracticeAddressLineOne"]; ;
+                return (string)MediScriptSettings.Default["PracticeAddressLineOne"];
             }
 
             set
@@ -368,7 +368,7 @@ namespace IxteLor.WindowsFormsSettings
 
             set
             {
-                MediScriptSettings.Default["PracticePostalAddressLineTwo"] = value; ;
+                MediScriptSettings.Default["PracticePostalAddressLineTwo"] = value;
                 MediScriptSettings.Default.Save();
             }
         }
@@ -600,7 +600,7 @@ namespace IxteLor.WindowsFormsSettings
 
         /// <summary>
         /// Only the path string is stored, not the image, so the file must still exist at this
-        /// location when a prixtelorion is printed.
+        /// location when a script is printed.
         /// </summary>
         public static string SignaturePicturePath
         {
@@ -611,7 +611,7 @@ namespace IxteLor.WindowsFormsSettings
 
             set
             {
-                PrinterSettings.Default["SignaturePicturePath"] = value; ;
+                PrinterSettings.Default["SignaturePicturePath"] = value;
                 PrinterSettings.Default.Save();
             }
         }

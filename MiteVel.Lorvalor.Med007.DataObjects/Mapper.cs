@@ -124,14 +124,14 @@ namespace MiteVel.Lorvalor.Med007.DataObjects
             return result;
         }
         /// <summary>
-        /// Both casts need the source to be a DosageProduct, because PluralDescription is not on
+        /// The cast needs the source to be a DosageProduct, because PluralDescription is not on
         /// IDosagePart; any other implementation throws InvalidCastException.
         /// </summary>
         public static DosageProductDTO ToDosageProductDTO(IDosagePart source)
         {
             var result = new DosageProductDTO
                              {
-                                 Code = ((DosageProduct) source).Code,
+                                 Code = source.Code,
                                  Description = source.Description,
                                  PluralDescription = ((DosageProduct) source).PluralDescription
                              };

@@ -26,7 +26,7 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
 
             DataTable dt = Db.GetDataTable( sbCommandText.ToString() );
 
-            return MakeActiveSubstanceLookup( dt );
+            return MakeActiveSubstanceLookups( dt );
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
 
             DataTable dt = Db.GetDataTable( sbCommandText.ToString() );
 
-            return MakeActiveSubstance( dt );
+            return MakeActiveSubstances( dt );
         }
 
         public List<IActiveSubstance> GetActiveSubstancesForGenericCode(string genericCode) {
@@ -58,7 +58,7 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
 
             DataTable dt = Db.GetDataTable( sbCommandText.ToString() );
 
-            return MakeActiveSubstance( dt );
+            return MakeActiveSubstances( dt );
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
             return value == null ? null : value.Replace( "'", "''" );
         }
 
-        private static List<IActiveSubstance> MakeActiveSubstance( DataTable dt ) {
+        private static List<IActiveSubstance> MakeActiveSubstances( DataTable dt ) {
             List<IActiveSubstance> activeSubstances = new List<IActiveSubstance> ();
 
             foreach (DataRow row in dt.Rows) {
@@ -108,7 +108,7 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
             return lookup;
         }
 
-        private static List<IActiveSubstanceLookup> MakeActiveSubstanceLookup( DataTable dt ) {
+        private static List<IActiveSubstanceLookup> MakeActiveSubstanceLookups( DataTable dt ) {
             List<IActiveSubstanceLookup> activeSubstances = new List<IActiveSubstanceLookup> ();
 
             foreach (DataRow row in dt.Rows) {

@@ -119,8 +119,8 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
             string pseu = row["PSEU"].ToString();
             string productName = row["PRODUCT_BW"].ToString();
             string productCode = row["T_C"].ToString();
-            string str2 = row["STR2"].ToString();
-            string str3 = row["STR3"].ToString();
+            string productAmount = row["STR2"].ToString();
+            string productUnit = row["STR3"].ToString();
             string volumePac = row["VOLUME_PAC"].ToString();
             string volDescr = row["VOL_DESCR"].ToString();
             string packageVol = row["VOLPACK8"].ToString();
@@ -148,8 +148,8 @@ namespace MiteVel.Lorvalor.Med007.DataObjects.AdoNet.DBF {
             product.CostPriceExclVat = averagePriceExclVat;
             product.CostPriceInclVat = averagePriceInclVat;
             product.DispensingVolumePacksize = packageVol;
-            product.ProductAmount = str2;
-            product.ProductUnit = str3;
+            product.ProductAmount = productAmount;
+            product.ProductUnit = productUnit;
             product.DosageKey = dosageKey;
             product.DrugSchedule = drugSchedule;
             product.ManufacturerDescription = manfDescr;

@@ -39,8 +39,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IProvider)"/></returns>
         public List<IProvider> GetProviderList()
         {
-            List<IProvider> providers = ProviderDao.GetProviders("SCHEME ASC");
-            return providers;
+            return ProviderDao.GetProviders("SCHEME ASC");
         }
 
         /// <summary>
@@ -101,11 +100,9 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
                         dosageKey = dp.DosageKey;
                     }
                 }
-                IDosage d = GetDosageFromKey(dosageKey, actions, instructions, productsParts, routes);
-                p.Dosage = d;
+                p.Dosage = GetDosageFromKey(dosageKey, actions, instructions, productsParts, routes);
 
-                IATC atc = atcs.Find(delegate(IATC a) { return a.L5Code == p.ATCL5Code; });
-                p.ATC = atc;
+                p.ATC = atcs.Find(delegate(IATC a) { return a.L5Code == p.ATCL5Code; });
             }
         }
 
@@ -118,9 +115,9 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
             try
             {
                 string action = key.Substring(0, 1);
-                decimal AMOUNT = int.Parse(key.Substring(1, 6));
-                if (AMOUNT > 0) AMOUNT /= 100; // we need to divide the amount by 100
-                else AMOUNT = 0;
+                decimal amount = int.Parse(key.Substring(1, 6));
+                if (amount > 0) amount /= 100; // we need to divide the amount by 100
+                else amount = 0;
                 string product = key.Substring(7, 3);
                 string instruction = key.Substring(10, 4);
                 string route = key.Substring(14, 2);
@@ -138,7 +135,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
 
                 retval = new Dosage() {
                     DosageAction = dosageAction,
-                    DosageAmount = AMOUNT.ToString(),
+                    DosageAmount = amount.ToString(),
                     DosageAmountUnit = amountUnit,
                     DosageInstruction = dosageInstruction,
                     DosageKey = key,
@@ -160,8 +157,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IDosagePart)"/></returns>
         public List<IDosagePart> GetDosageActionList()
         {
-            List<IDosagePart> dosagePartList = DosageDao.GetDosageActions();
-            return dosagePartList;
+            return DosageDao.GetDosageActions();
         }
 
         /// <summary>
@@ -170,8 +166,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IDosagePart)"/></returns>
         public List<IDosagePart> GetDosageInstructionList()
         {
-            List<IDosagePart> dosagePartList = DosageDao.GetDosageInstructions();
-            return dosagePartList;
+            return DosageDao.GetDosageInstructions();
         }
 
         /// <summary>
@@ -180,8 +175,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IDosagePart)"/></returns>
         public List<IDosagePart> GetDosageProductList()
         {
-            List<IDosagePart> dosagePartList = DosageDao.GetDosageProducts();
-            return dosagePartList;
+            return DosageDao.GetDosageProducts();
         }
 
         /// <summary>
@@ -190,8 +184,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IDosagePart)"/></returns>
         public List<IDosagePart> GetDosageRouteList()
         {
-            List<IDosagePart> dosagePartList = DosageDao.GetDosageRoutes();
-            return dosagePartList;
+            return DosageDao.GetDosageRoutes();
         }
 
         /// <summary>
@@ -200,17 +193,17 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IATC)"/></returns>
         public List<IATC> GetATCList()
         {
-            List<IATC> aTCs = ATCDao.GetATCs();
+            List<IATC> atcs = ATCDao.GetATCs();
             if (_key.Length > 0)
             {
                 RijndaelEnhanced rijndael = new RijndaelEnhanced(_key, Iv);
-                foreach (IATC atc in aTCs)
+                foreach (IATC atc in atcs)
                 {
                     try { atc.L5Code = rijndael.Decrypt(atc.L5Code); }
                     catch { }
                 }
             }
-            return aTCs;
+            return atcs;
         }
 
         /// <summary>
@@ -219,8 +212,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IICD10)"/></returns>
         public List<IICD10> GetICD10List()
         {
-            List<IICD10> iCD10s = ICD10Dao.GetICD10s();
-            return iCD10s;
+            return ICD10Dao.GetICD10s();
         }
 
         /// <summary>
@@ -229,8 +221,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
         /// <returns><see cref="List(IMims)"/></returns>
         public List<IMims> GetMimsCodes()
         {
-            List<IMims> mimsCodes = MimsDao.GetMimsCodes();
-            return mimsCodes;
+            return MimsDao.GetMimsCodes();
         }
 
         /// <summary>
@@ -250,7 +241,7 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
                     Dosage = "",
                     GenericCode = activeSubstanceLookup.GenericCode,
                     UniqueLorvalorCode = ""
-                } as IActiveSubstance);
+                });
             }
             return activeSubstances;
         }

@@ -147,8 +147,8 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
             }
             try
             {
-                List<IATC> aTCs = ds.GetATCList();
-                if (aTCs == null || aTCs.Count == 0)
+                List<IATC> atcs = ds.GetATCList();
+                if (atcs == null || atcs.Count == 0)
                 {
                     retval.Add("ATC007S.dbf - Could not read the table.");
                 }
@@ -163,8 +163,8 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
             }
             try
             {
-                List<IICD10> iCD10s = ds.GetICD10List();
-                if (iCD10s == null || iCD10s.Count == 0)
+                List<IICD10> icd10s = ds.GetICD10List();
+                if (icd10s == null || icd10s.Count == 0)
                 {
                     retval.Add("ICD10.dbf - Could not read the table.");
                 }
@@ -179,8 +179,8 @@ namespace MiteVel.Lorvalor.Med007.ServiceObjects
             }
             try
             {
-                List<IActiveSubstance> aSs = ds.GetActiveSubstances();
-                if (aSs == null || aSs.Count == 0)
+                List<IActiveSubstance> activeSubstances = ds.GetActiveSubstances();
+                if (activeSubstances == null || activeSubstances.Count == 0)
                 {
                     retval.Add("ACT002.dbf - Could not read the table.");
                 }

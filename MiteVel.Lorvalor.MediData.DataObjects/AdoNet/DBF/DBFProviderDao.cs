@@ -58,9 +58,9 @@ namespace  MiteVel.Lorvalor.MediData.DataObjects.AdoNet.DBF
         private static IProvider MakeProvider(DataRow row)
         {
             // Only the SCHEME field is read, and it is stored as the provider's Description.
-            string code = row["SCHEME"].ToString();
+            string scheme = row["SCHEME"].ToString();
             Provider itm = new Provider();
-            itm.Description = code;
+            itm.Description = scheme;
 
             return itm;
         }

@@ -222,10 +222,10 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
         public List<IProductDTO> GetProductsForActiveSubstance(IActiveSubstanceDTO activeSubstance)
         {
             var list = new List<IProductDTO>();
-            var product = MediDataService.Instance(_dataProvider, _connectionString).GetProductsForActiveSubstance(activeSubstance.GenericCode);
-            foreach (var pProduct in product)
+            var products = MediDataService.Instance(_dataProvider, _connectionString).GetProductsForActiveSubstance(activeSubstance.GenericCode);
+            foreach (var product in products)
             {
-                list.Add(Mapper.ToProductDTO(pProduct));
+                list.Add(Mapper.ToProductDTO(product));
             }
 			return list;
 		}

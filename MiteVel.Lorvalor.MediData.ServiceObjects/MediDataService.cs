@@ -97,11 +97,9 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
 						sDosageKey = dosage.DosageKey;
 					}
 				}
-				var dosageKey = GetDosageFromKey(sDosageKey, dosageActions, dosageInstructions, dosageProducts, dosageRoutes);
-                product.Dosage = dosageKey;
+				product.Dosage = GetDosageFromKey(sDosageKey, dosageActions, dosageInstructions, dosageProducts, dosageRoutes);
 
-				var atc = atcs.Find(A => A.L5Code == product.ATCL5Code);
-                product.ATC = atc;
+				product.ATC = atcs.Find(A => A.L5Code == product.ATCL5Code);
 			}
 		}
 

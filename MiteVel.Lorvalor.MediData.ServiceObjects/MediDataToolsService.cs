@@ -41,8 +41,8 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
             DataAccess.ConnectionString = connectionString;
             DataAccess.DataProvider = dataProvider;
 
-            var udpdateInfo = DataUpdateDao.GetDataUpdateInfo();
-            _key = udpdateInfo.Key;
+            var updateInfo = DataUpdateDao.GetDataUpdateInfo();
+            _key = updateInfo.Key;
             
             return _instance;
         }
@@ -198,8 +198,8 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
             List<string> messages = new List<string>();
 
             _key = key;
-            var udpdateInfo = DataUpdateDao.GetDataUpdateInfo();
-            string currentKey = udpdateInfo.Key;
+            var updateInfo = DataUpdateDao.GetDataUpdateInfo();
+            string currentKey = updateInfo.Key;
             if (currentKey.Length > 0)
                 throw new Exception("The data seems to be encrypted already and cannot be encrypted again!");
 
@@ -244,8 +244,8 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
             foreach (string message in productMessages)
                 messages.Add(message);
 
-            udpdateInfo.Key = _key;
-            DataUpdateDao.UpdateDataUpdateInfo(udpdateInfo);
+            updateInfo.Key = _key;
+            DataUpdateDao.UpdateDataUpdateInfo(updateInfo);
 
             if (EncryptionComplete != null)
                 EncryptionComplete(this, new EventArgs());
@@ -255,14 +255,14 @@ namespace MiteVel.Lorvalor.MediData.ServiceObjects
 
         public void TransformData(bool demodata, DateTime date)
         {
-            var udpdateInfo = DataUpdateDao.GetDataUpdateInfo();
+            var updateInfo = DataUpdateDao.GetDataUpdateInfo();
             if(demodata)
-                udpdateInfo.VersionInt = 0;
+                updateInfo.VersionInt = 0;
             else
-                udpdateInfo.VersionInt = 1;
+                updateInfo.VersionInt = 1;
 
-            udpdateInfo.DataDateInt = int.Parse(date.Year.ToString("0000") + date.Month.ToString("00") + date.Day.ToString("00"));
-            DataUpdateDao.UpdateDataUpdateInfo(udpdateInfo);
+            updateInfo.DataDateInt = int.Parse(date.Year.ToString("0000") + date.Month.ToString("00") + date.Day.ToString("00"));
+            DataUpdateDao.UpdateDataUpdateInfo(updateInfo);
         }
 
         #endregion //Service Methods

@@ -34,7 +34,7 @@ namespace MiteVel.Printing {
 			set { m_Alignment = value; }
 		}
 		public float Draw(PrintEngine engine, Graphics graphics, Rectangle elementBounds) {
-			return this.Draw(true, engine, graphics, elementBounds); ;
+			return this.Draw(true, engine, graphics, elementBounds);
 		}
 		public float CalculateHeight(PrintEngine engine, Graphics graphics, Rectangle elementBounds) {
 			return this.Draw(false, engine, graphics, elementBounds);
@@ -76,7 +76,7 @@ namespace MiteVel.Printing {
 						foreach(string str in strings) {
 							x=elementBounds.Left+2;
 							if(makeItStick) {
-								graphics.DrawString(str, this.PrintFont, this.PrintBrush, (float)x, (float)(height+y), new StringFormat());
+								graphics.DrawString(str, this.PrintFont, this.PrintBrush, x, height+y, new StringFormat());
 							}
 							height+=PrintFont.GetHeight(graphics)+2F;
 						}
@@ -86,7 +86,7 @@ namespace MiteVel.Printing {
 							length=CalculateWidth(str, engine, graphics);
 							x=elementBounds.Left+(elementBounds.Width-length)/2;
 							if(makeItStick) {
-								graphics.DrawString(str, this.PrintFont, this.PrintBrush, (float)x, (float)(height+y), new StringFormat());
+								graphics.DrawString(str, this.PrintFont, this.PrintBrush, x, height+y, new StringFormat());
 							}
 							height+=PrintFont.GetHeight(graphics)+2F;
 						}
@@ -96,7 +96,7 @@ namespace MiteVel.Printing {
 							length=CalculateWidth(str, engine, graphics);
 							x=elementBounds.Right-2-length;
 							if(makeItStick) {
-								graphics.DrawString(str, this.PrintFont, this.PrintBrush, (float)x, (float)(height+y), new StringFormat());
+								graphics.DrawString(str, this.PrintFont, this.PrintBrush, x, height+y, new StringFormat());
 							}
 							height+=PrintFont.GetHeight(graphics)+2F;
 						}
@@ -117,7 +117,7 @@ namespace MiteVel.Printing {
 					break;
 			}
 			if(makeItStick) {
-				graphics.DrawString(this.Text, this.PrintFont, this.PrintBrush, (float)x, (float)y, new StringFormat());
+				graphics.DrawString(this.Text, this.PrintFont, this.PrintBrush, x, y, new StringFormat());
 			}
 			// An unwrapped line returns bare font height, without the padding that wrapped text
 			// adds.

@@ -32,7 +32,7 @@ namespace MiteVel.Printing {
 			set { m_PrintFont = value; }
 		}
         public float Draw(PrintEngine engine, Graphics graphics, Rectangle elementBounds) {
-            return this.Draw(true, engine, graphics, elementBounds); ;
+            return this.Draw(true, engine, graphics, elementBounds);
         }
         public float CalculateHeight(PrintEngine engine, Graphics graphics, Rectangle elementBounds) {
             return this.Draw(false, engine, graphics, elementBounds);

@@ -12,7 +12,7 @@ namespace MiteVel.Printing
 		{
 			// Starting from fresh settings drops any printer, paper or margins chosen by an
 			// earlier call.
-			base.PrinterSettings=new PrinterSettings();
+			this.PrinterSettings=new PrinterSettings();
 
 			int paperHeight,paperWidth;
 

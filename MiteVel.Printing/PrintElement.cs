@@ -24,31 +24,25 @@ namespace MiteVel.Printing
 
 		public PrintElement(IPrintable printObject, Enums.RenderFormat renderFormat, int x, int y, Brush borderBrush)
 		{
-			PrimitiveBorder border;
-
 			_printObject = printObject;
 			RenderFormat = renderFormat;
 			Left = x;
 			Top = y;
 			Height = 0;
 			Width = 0;
-			border = new PrimitiveBorder {PrintBrush = borderBrush, Height = Height, Width = Width, PrintFont = new Font("Arial", 10.0f)};
 			// The border is added first, so it is drawn before any content.
-			AddPrimitive(border);
+			AddPrimitive(new PrimitiveBorder {PrintBrush = borderBrush, Height = Height, Width = Width, PrintFont = new Font("Arial", 10.0f)});
 		}
 
 		public PrintElement(IPrintable printObject, Enums.RenderFormat renderFormat, int x, int y, int width, int height, Brush borderBrush)
 		{
-			PrimitiveBorder border;
-
 			_printObject = printObject;
 			RenderFormat = renderFormat;
 			Left = x;
 			Top = y;
 			Width = width;
 			Height = height;
-			border = new PrimitiveBorder {PrintBrush = borderBrush, Height = Height, Width = Width, PrintFont = new Font("Arial", 10.0f)};
-			AddPrimitive(border);
+			AddPrimitive(new PrimitiveBorder {PrintBrush = borderBrush, Height = Height, Width = Width, PrintFont = new Font("Arial", 10.0f)});
 		}
 
 		public int Top
@@ -83,23 +77,17 @@ namespace MiteVel.Printing
 
 		public void AddText(string buf, Brush brush, Font font, Enums.Alignment alignment)
 		{
-			PrimitiveText primitiveText;
-			primitiveText = new PrimitiveText(buf) {PrintBrush = brush, PrintFont = font, Alignment = alignment};
-			AddPrimitive(primitiveText);
+			AddPrimitive(new PrimitiveText(buf) {PrintBrush = brush, PrintFont = font, Alignment = alignment});
 		}
 
 		public void AddTextRow(double[] columnsWidthPercentage, string[] buf, Brush brush, Font font, Enums.Alignment alignment)
 		{
-			PrimitiveTextRow primitiveTextRow;
-			primitiveTextRow = new PrimitiveTextRow(columnsWidthPercentage, buf) {PrintBrush = brush, PrintFont = font, Alignment = alignment};
-			AddPrimitive(primitiveTextRow);
+			AddPrimitive(new PrimitiveTextRow(columnsWidthPercentage, buf) {PrintBrush = brush, PrintFont = font, Alignment = alignment});
 		}
 
 		public void AddHorizontalRule(Brush brush, int height, Enums.Alignment alignment)
 		{
-			PrimitiveRule primitiveRule;
-			primitiveRule = new PrimitiveRule {PrintBrush = brush, Height = height, Alignment = alignment};
-			AddPrimitive(primitiveRule);
+			AddPrimitive(new PrimitiveRule {PrintBrush = brush, Height = height, Alignment = alignment});
 		}
 
 		public void AddBlankLine(float size)
@@ -109,9 +97,7 @@ namespace MiteVel.Printing
 
 		public void AddPicture(string path, Enums.Alignment pictureAlignment, int leftOffset, int topOffset)
 		{
-			PrimitivePicture primitivePicture;
-			primitivePicture = new PrimitivePicture {Path = path, Alignment = pictureAlignment, LeftOffset = leftOffset, TopOffset = topOffset};
-			AddPrimitive(primitivePicture);
+			AddPrimitive(new PrimitivePicture {Path = path, Alignment = pictureAlignment, LeftOffset = leftOffset, TopOffset = topOffset});
 		}
 
 		public void AddPrimitive(IPrintPrimitive primitive)
@@ -191,7 +177,7 @@ namespace MiteVel.Printing
 				if (primitive.GetType() == typeof(PrimitiveBorder))
 				{
 					var primitiveBounds = new Rectangle(Left, Top, Width, Height);
-					_ = primitive.Draw(engine, graphics, primitiveBounds);
+					primitive.Draw(engine, graphics, primitiveBounds);
 				}
 				else
 				{
@@ -226,7 +212,7 @@ namespace MiteVel.Printing
 									y += (int)primitive.Draw(engine, graphics, primitiveBounds);
 									// Only drawn content is removed. The border stays in the list,
 									// so it is drawn again on each page.
-									_ = leftPrimitives.Remove(primitive);
+									leftPrimitives.Remove(primitive);
 								}
 								else
 								{

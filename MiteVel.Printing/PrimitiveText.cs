@@ -64,8 +64,8 @@ namespace MiteVel.Printing {
 				}
 				if(text.Length>0) { strings.Add(text); }
 				foreach(string str in strings) {
-					float l=CalculateWidth(str, engine, graphics);
-					if(l>length) { length=l; }
+					float lineLength=CalculateWidth(str, engine, graphics);
+					if(lineLength>length) { length=lineLength; }
 				}
 
 				// Lines start 2 px below y and each adds font height plus 2 px; two lines at 15 px

@@ -49,15 +49,15 @@ namespace MiteVel.Printing {
             // Each cell gets its own PrimitiveText with this row's style; ColumnsWidthPercentage
             // needs at least as many entries as Text.
             for (int i = 0; i < Text.Length; i++) {
-                PrimitiveText text = new PrimitiveText(Text[i]);
-                text.Alignment = this.Alignment;
-                text.PrintBrush = this.PrintBrush;
-                text.PrintFont = this.PrintFont;
+                PrimitiveText cell = new PrimitiveText(Text[i]);
+                cell.Alignment = this.Alignment;
+                cell.PrintBrush = this.PrintBrush;
+                cell.PrintFont = this.PrintFont;
                 // Column width is Width * percentage / 100, truncated to whole pixels; 400 px at
                 // 33.3 gives 133. Percentages are not checked, so a sum above 100 runs past the
                 // bounds.
-                Rectangle bufRect = new Rectangle(left, top, (int)((elementBounds.Width * this.ColumnsWidthPercentage[i]) / 100), elementBounds.Height);
-                float height = makeItStick ? text.Draw(engine, graphics, bufRect) : text.CalculateHeight(engine, graphics, bufRect);
+                Rectangle cellBounds = new Rectangle(left, top, (int)((elementBounds.Width * this.ColumnsWidthPercentage[i]) / 100), elementBounds.Height);
+                float height = makeItStick ? cell.Draw(engine, graphics, cellBounds) : cell.CalculateHeight(engine, graphics, cellBounds);
                 left += (int)((elementBounds.Width * this.ColumnsWidthPercentage[i]) / 100);
                 // Row height is the tallest cell, so a wrapped cell sets the height of the whole
                 // row; an empty Text array gives 0.

@@ -166,10 +166,10 @@ namespace MiteVel.Printing
 		{
 			AdjustElementBorder(pageBounds);
 			var y = Top;
-			var leftPrimitives = new List<IPrintPrimitive>();
+			var remainingPrimitives = new List<IPrintPrimitive>();
 			foreach (var primitive in _printingPrimitives)
 			{
-				leftPrimitives.Add(primitive);
+				remainingPrimitives.Add(primitive);
 			}
 
 			foreach (var primitive in _printingPrimitives)
@@ -212,16 +212,16 @@ namespace MiteVel.Printing
 									y += (int)primitive.Draw(engine, graphics, primitiveBounds);
 									// Only drawn content is removed. The border stays in the list,
 									// so it is drawn again on each page.
-									leftPrimitives.Remove(primitive);
+									remainingPrimitives.Remove(primitive);
 								}
 								else
 								{
 									// The working list becomes the primitives not yet drawn, and
 									// the next Draw starts from them.
 									_printingPrimitives.Clear();
-									foreach (var pp in leftPrimitives)
+									foreach (var remaining in remainingPrimitives)
 									{
-										_printingPrimitives.Add(pp);
+										_printingPrimitives.Add(remaining);
 									}
 
 									return true; 

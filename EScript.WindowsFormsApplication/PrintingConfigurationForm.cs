@@ -378,17 +378,17 @@ namespace EScript.WindowsFormsApplication
             }
             PROService.Instance().SignaturePicture = this.txtPathToPicture.Text;
 
-            int marginOffsetLeft = string.IsNullOrEmpty(this.txtLeftMargin.Text) ? 0 : int.Parse(this.txtLeftMargin.Text);
-            int marginOffsetTop = string.IsNullOrEmpty(this.txtTopMargin.Text) ? 0 : int.Parse(this.txtTopMargin.Text);
-            int marginOffsetBottom = string.IsNullOrEmpty(this.txtBottomMargin.Text) ? 0 : int.Parse(this.txtBottomMargin.Text);
-            int marginOffsetRight = string.IsNullOrEmpty(this.txtRightMargin.Text) ? 0 : int.Parse(this.txtRightMargin.Text);
-            int leftLayoutOffset = string.IsNullOrEmpty(this.txtTopOffset.Text) ? 0 : int.Parse(this.txtTopOffset.Text);
-            int topLayoutOffset = string.IsNullOrEmpty(this.txtLeftOffset.Text) ? 0 : int.Parse(this.txtLeftOffset.Text);
+            int marginLeft = string.IsNullOrEmpty(this.txtLeftMargin.Text) ? 0 : int.Parse(this.txtLeftMargin.Text);
+            int marginTop = string.IsNullOrEmpty(this.txtTopMargin.Text) ? 0 : int.Parse(this.txtTopMargin.Text);
+            int marginBottom = string.IsNullOrEmpty(this.txtBottomMargin.Text) ? 0 : int.Parse(this.txtBottomMargin.Text);
+            int marginRight = string.IsNullOrEmpty(this.txtRightMargin.Text) ? 0 : int.Parse(this.txtRightMargin.Text);
+            int offsetTop = string.IsNullOrEmpty(this.txtTopOffset.Text) ? 0 : int.Parse(this.txtTopOffset.Text);
+            int offsetLeft = string.IsNullOrEmpty(this.txtLeftOffset.Text) ? 0 : int.Parse(this.txtLeftOffset.Text);
 
             // Margins are passed in the order left, right, top, bottom, which differs from the
             // order of the boxes on the form.
-            PROService.Instance().PrintScript(pat, this.ddlPaperSize.Text, this.ddlPrinter.Text, marginOffsetLeft, 
-                marginOffsetRight, marginOffsetTop, marginOffsetBottom, topLayoutOffset, leftLayoutOffset);
+            PROService.Instance().PrintScript(pat, this.ddlPaperSize.Text, this.ddlPrinter.Text, marginLeft, 
+                marginRight, marginTop, marginBottom, offsetLeft, offsetTop);
         }
 
         private void btnPicturePath_Click(object sender, EventArgs e)

@@ -42,12 +42,12 @@ namespace EScript.WindowsFormsApplication
                 this.Close();
                 return;
             }
-            foreach (Object printer in PrinterSettings.InstalledPrinters)
+            foreach (string printer in PrinterSettings.InstalledPrinters)
             {
-                ddlPrinter.Items.Add(printer.ToString());
+                ddlPrinter.Items.Add(printer);
                 // A saved printer name is kept only if it exactly matches an installed printer.
                 // Otherwise the default printer is shown.
-                if (Settings.PrinterName == printer.ToString()) printerMatch = true;
+                if (Settings.PrinterName == printer) printerMatch = true;
             }
             if (printerMatch)
             {
@@ -69,10 +69,10 @@ namespace EScript.WindowsFormsApplication
             }
             if (papers.Count > 0)
             {
-                foreach (string pap in papers)
+                foreach (string paperName in papers)
                 {
-                    ddlPaperSize.Items.Add(pap);
-                    if (Settings.PaperName == pap) paperMatch = true;
+                    ddlPaperSize.Items.Add(paperName);
+                    if (Settings.PaperName == paperName) paperMatch = true;
                 }
             }
             else
@@ -107,15 +107,13 @@ namespace EScript.WindowsFormsApplication
             this.lblFontSignature.Font = Settings.FontSignature;
             this.lblFontRepeat.Font = Settings.FontRepeat;
 
-            Bitmap signatureBitmap;
             // A missing signature file clears the path in Settings right here, not on Save, so
             // Cancel does not bring the old path back.
             if (Settings.SignaturePicturePath.Length > 0)
             {
                 if (File.Exists(Settings.SignaturePicturePath))
                 {
-                    signatureBitmap = new Bitmap(Settings.SignaturePicturePath);
-                    this.picSignature.Image = signatureBitmap;
+                    this.picSignature.Image = new Bitmap(Settings.SignaturePicturePath);
                 }
                 else
                 {
@@ -173,7 +171,7 @@ namespace EScript.WindowsFormsApplication
             Settings.FontDateHeading = this.lblFontDateHeading.Font;
             Settings.FontPatient = this.lblFontPatient.Font;
             Settings.FontPatientDetails = this.lblFontPatientDetails.Font;
-            Settings.FontPatientName = this.lblFontPatientName.Font; ;
+            Settings.FontPatientName = this.lblFontPatientName.Font;
             Settings.FontScriptHeading = this.lblFontScriptHeading.Font;
             Settings.FontScriptProduct = this.lblFontScriptProduct.Font;
             Settings.FontScriptInstruction = this.lblFontScriptInstruction.Font;
@@ -539,19 +537,19 @@ namespace EScript.WindowsFormsApplication
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            this.lblFontDoctorNameAndPracticeNumber.Font = new Font("Arial", (float)12);
-            this.lblFontPracticeAddress.Font = new Font("Arial", (float)10);
-            this.lblFontPracticeContact.Font = new Font("Arial", (float)10);
-            this.lblFontDateHeading.Font = new Font("Arial", (float)11, FontStyle.Bold);
-            this.lblFontPatient.Font = new Font("Arial", (float)10);
-            this.lblFontPatientDetails.Font = new Font("Arial", (float)10);
-            this.lblFontPatientName.Font = new Font("Arial", (float)10, FontStyle.Bold);
-            this.lblFontScriptHeading.Font = new Font("Arial", (float)12, FontStyle.Bold);
-            this.lblFontScriptProduct.Font = new Font("Arial", (float)12);
-            this.lblFontScriptInstruction.Font = new Font("Arial", (float)12, FontStyle.Italic);
-            this.lblFontSignature.Font = new Font("Arial", (float)9);
-            this.lblFontRepeat.Font = new Font("Arial", (float)9);
-            Settings.FontScriptSecurity = new Font("Arial", (float)9);
+            this.lblFontDoctorNameAndPracticeNumber.Font = new Font("Arial", 12);
+            this.lblFontPracticeAddress.Font = new Font("Arial", 10);
+            this.lblFontPracticeContact.Font = new Font("Arial", 10);
+            this.lblFontDateHeading.Font = new Font("Arial", 11, FontStyle.Bold);
+            this.lblFontPatient.Font = new Font("Arial", 10);
+            this.lblFontPatientDetails.Font = new Font("Arial", 10);
+            this.lblFontPatientName.Font = new Font("Arial", 10, FontStyle.Bold);
+            this.lblFontScriptHeading.Font = new Font("Arial", 12, FontStyle.Bold);
+            this.lblFontScriptProduct.Font = new Font("Arial", 12);
+            this.lblFontScriptInstruction.Font = new Font("Arial", 12, FontStyle.Italic);
+            this.lblFontSignature.Font = new Font("Arial", 9);
+            this.lblFontRepeat.Font = new Font("Arial", 9);
+            Settings.FontScriptSecurity = new Font("Arial", 9);
         }
 
         /// <summary>

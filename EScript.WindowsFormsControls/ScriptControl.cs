@@ -1,84 +1,93 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
+using EScript.WindowsFormsControls.EventArguments;
+using MiteVel.Lorvalor.EScriptDomain.BusinessObjects;
+using MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces;
+using MiteVel.Lorvalor.EscriptDomain.ServiceObjects;
+using MiteVel.Lorvalor.Med007.DTObjects;
+using MiteVel.Lorvalor.Med007.DTObjects.Interfaces;
 
 namespace EScript.WindowsFormsControls
 {
-    public partial class ScriptControl : System.Windows.Forms.UserControl
+    public partial class ScriptControl : UserControl
     {
-        private readonly System.Windows.Forms.AutoCompleteStringCollection _ac_dosageActionList;
-        private readonly System.Windows.Forms.AutoCompleteStringCollection _ac_dosageInstructionList;
-        private readonly System.Windows.Forms.AutoCompleteStringCollection _ac_dosageProductList;
-        private readonly System.Windows.Forms.AutoCompleteStringCollection _ac_dosageRouteList;
-        private readonly System.Windows.Forms.AutoCompleteStringCollection _ac_icd10List;
-        private readonly System.Windows.Forms.AutoCompleteStringCollection _ac_productList;
+        private readonly AutoCompleteStringCollection _ac_dosageActionList;
+        private readonly AutoCompleteStringCollection _ac_dosageInstructionList;
+        private readonly AutoCompleteStringCollection _ac_dosageProductList;
+        private readonly AutoCompleteStringCollection _ac_dosageRouteList;
+        private readonly AutoCompleteStringCollection _ac_icd10List;
+        private readonly AutoCompleteStringCollection _ac_productList;
         private string _connectionString;
         private string _dataProvider;
         private bool _dataWasBound;
 
-        private SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> _sb_dosageActionList;
-        private SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> _sb_dosageInstructionList;
-        private SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> _sb_dosageProductList;
-        private SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> _sb_dosageRouteList;
-        private SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO> _sb_icd10List;
+        private SortableBindingList<IDosagePartDTO> _sb_dosageActionList;
+        private SortableBindingList<IDosagePartDTO> _sb_dosageInstructionList;
+        private SortableBindingList<IDosagePartDTO> _sb_dosageProductList;
+        private SortableBindingList<IDosagePartDTO> _sb_dosageRouteList;
+        private SortableBindingList<IICD10DTO> _sb_icd10List;
         private double _schedule0Markup;
         private double _schedule1to7Cond1Markup;
         private double _schedule1to7Cond1RValue;
         private double _schedule1to7Cond2Markup;
         private double _schedule1to7Cond2RValue;
         private double _schedule99Markup;
-        private MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript _script;
+        private IScript _script;
         private object _grdMoreInformationBindableList;
         private CustomizedTextBox _textBoxInvokingFKey;
-        private System.ComponentModel.IContainer components;
+        private IContainer components;
 
-        public delegate void LeaveRecordBackwardDelegate(object sender, MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript e);
+        public delegate void LeaveRecordBackwardDelegate(object sender, IScript e);
 
-        public delegate void LeaveRecordForwardDelegate(object sender, MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript e);
+        public delegate void LeaveRecordForwardDelegate(object sender, IScript e);
 
         public delegate void MessageDelegate(object sender, string message);
 
-        public delegate void NewInstructionDelegate(object sender, EScript.WindowsFormsControls.EventArguments.InstructionEventArgs e);
+        public delegate void NewInstructionDelegate(object sender, InstructionEventArgs e);
 
-        public delegate void NewRecordDelegate(object sender, MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript e);
+        public delegate void NewRecordDelegate(object sender, IScript e);
 
-        public delegate void PrintRecordDelegate(object sender, MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript e);
+        public delegate void PrintRecordDelegate(object sender, IScript e);
 
-        public delegate void ShowGenericAndEthnicProductBrowserDelegate(object sender, MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript e);
+        public delegate void ShowGenericAndEthnicProductBrowserDelegate(object sender, IScript e);
 
         public ScriptControl()
         {
             InitializeComponent();
 
-            _ac_dosageActionList = new System.Windows.Forms.AutoCompleteStringCollection();
-            _ac_dosageInstructionList = new System.Windows.Forms.AutoCompleteStringCollection();
-            _ac_dosageProductList = new System.Windows.Forms.AutoCompleteStringCollection();
-            _ac_dosageRouteList = new System.Windows.Forms.AutoCompleteStringCollection();
-            _ac_productList = new System.Windows.Forms.AutoCompleteStringCollection();
-            _ac_icd10List = new System.Windows.Forms.AutoCompleteStringCollection();
+            _ac_dosageActionList = new AutoCompleteStringCollection();
+            _ac_dosageInstructionList = new AutoCompleteStringCollection();
+            _ac_dosageProductList = new AutoCompleteStringCollection();
+            _ac_dosageRouteList = new AutoCompleteStringCollection();
+            _ac_productList = new AutoCompleteStringCollection();
+            _ac_icd10List = new AutoCompleteStringCollection();
 
-            txtProductDescription.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            txtProductDescription.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            txtProductDescription.AutoCompleteMode = AutoCompleteMode.Suggest;
+            txtProductDescription.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-            txtDosageAction.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            txtDosageAction.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            txtDosageAction.AutoCompleteMode = AutoCompleteMode.Suggest;
+            txtDosageAction.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-            txtDosageInstruction.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            txtDosageInstruction.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            txtDosageInstruction.AutoCompleteMode = AutoCompleteMode.Suggest;
+            txtDosageInstruction.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-            txtDosageRoute.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            txtDosageRoute.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            txtDosageRoute.AutoCompleteMode = AutoCompleteMode.Suggest;
+            txtDosageRoute.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-            txtDosageProduct.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            txtDosageProduct.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            txtDosageProduct.AutoCompleteMode = AutoCompleteMode.Suggest;
+            txtDosageProduct.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-            txtScriptICD10Code.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            txtScriptICD10Code.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            txtScriptICD10Code.AutoCompleteMode = AutoCompleteMode.Suggest;
+            txtScriptICD10Code.AutoCompleteSource = AutoCompleteSource.CustomSource;
         }
 
         /// <summary>
         ///     Determines whether the print button should be visible or not on this user control
         /// </summary>
-        [System.ComponentModel.Browsable(true)]
+        [Browsable(true)]
         public bool PrintVisible
         {
             get { return btnPrint.Visible; }
@@ -88,7 +97,7 @@ namespace EScript.WindowsFormsControls
         /// <summary>
         ///     Determines whether the repeat times quantifier should be visible or not
         /// </summary>
-        [System.ComponentModel.Browsable(true)]
+        [Browsable(true)]
         public bool RepeatTimesVisible
         {
             get { return txtScriptRepeat.Visible; }
@@ -104,14 +113,14 @@ namespace EScript.WindowsFormsControls
         /// <summary>
         ///     Gets the repeat number
         /// </summary>
-        [System.ComponentModel.Browsable(true)]
+        [Browsable(true)]
         public string Repeat
         {
             get { return txtScriptRepeat.Text; }
             set { txtScriptRepeat.Text = value; }
         }
 
-        public MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript Script
+        public IScript Script
         {
             get { return _script; }
             set
@@ -120,9 +129,9 @@ namespace EScript.WindowsFormsControls
 
                 if (_script != null)
                 {
-                    foreach (MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine scriptLine in _script.ScriptLineList)
+                    foreach (ScriptLine scriptLine in _script.ScriptLineList)
                     {
-                        MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO product = GetLorvalorProduct(scriptLine.ProductDescription);
+                        IProductDTO product = GetLorvalorProduct(scriptLine.ProductDescription);
                         if (product != null)
                         {
                             scriptLine.StandardPackSize = product.StandardPackSize;
@@ -156,7 +165,7 @@ namespace EScript.WindowsFormsControls
         /// </summary>
         public void ResetScript()
         {
-            _script = new MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Script();
+            _script = new Script();
             BindScript();
             txtScriptRepeat.Text = _script.Repeat.ToString();
             SetFocus();
@@ -174,7 +183,7 @@ namespace EScript.WindowsFormsControls
         ///     Set the my bound data, this is actually the business handle, encapsulating the data in a script business object
         /// </summary>
         /// <param name="script"></param>
-        public bool BindControl(MiteVel.Lorvalor.EScriptDomain.BusinessObjects.Interfaces.IScript script,
+        public bool BindControl(IScript script,
             string dataProvider, string connectionString, double schedule0Markup, double schedule1to7Cond1RValue,
             double schedule1to7Cond1Markup, double schedule1to7Cond2RValue, double schedule1to7Cond2Markup,
             double schedule99Markup)
@@ -254,7 +263,7 @@ namespace EScript.WindowsFormsControls
 
         #region Event Subscription
 
-        private void btnEthnicalAndGenericProductBrowser_Click(object sender, System.EventArgs e)
+        private void btnEthnicalAndGenericProductBrowser_Click(object sender, EventArgs e)
         {
             if (ShowGenericAndEthnicProductBrowser != null)
             {
@@ -262,7 +271,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void pnl_CtrlNPressed(object sender, System.EventArgs e)
+        private void pnl_CtrlNPressed(object sender, EventArgs e)
         {
             if (NewRecord != null)
             {
@@ -270,7 +279,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void pnl_CtrlPPressed(object sender, System.EventArgs e)
+        private void pnl_CtrlPPressed(object sender, EventArgs e)
         {
             if (PrintRecord != null)
             {
@@ -289,7 +298,7 @@ namespace EScript.WindowsFormsControls
 
         #region Script Code Entry User Commands
 
-        private void btnAddScriptLine_Click(object sender, System.EventArgs e)
+        private void btnAddScriptLine_Click(object sender, EventArgs e)
         {
             if (!AddScriptLine())
             {
@@ -302,12 +311,12 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void btnCancelReset_Click(object sender, System.EventArgs e)
+        private void btnCancelReset_Click(object sender, EventArgs e)
         {
             ResetScript();
         }
 
-        private void btnPrint_Click(object sender, System.EventArgs e)
+        private void btnPrint_Click(object sender, EventArgs e)
         {
             if (PrintRecord != null)
             {
@@ -315,7 +324,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void pnlProduct_CtrlTPressed(object sender, System.EventArgs e)
+        private void pnlProduct_CtrlTPressed(object sender, EventArgs e)
         {
             ToggleBetweenFreeTextAndStandardScript();
         }
@@ -324,7 +333,7 @@ namespace EScript.WindowsFormsControls
 
         #region Product / Script Controls
 
-        private void txtProduct_CtrlEnterPressed(object sender, System.EventArgs e)
+        private void txtProduct_CtrlEnterPressed(object sender, EventArgs e)
         {
             if (!AddScriptLine())
             {
@@ -337,7 +346,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void txtProductDescription_CtrlEnterPressed(object sender, System.EventArgs e)
+        private void txtProductDescription_CtrlEnterPressed(object sender, EventArgs e)
         {
             OpenProduct();
             if (txtProductDescription.Text.Length > 0)
@@ -352,7 +361,7 @@ namespace EScript.WindowsFormsControls
             NavigateToFirstScriptLine();
         }
 
-        private void btnProductDescriptionEnter_Click(object sender, System.EventArgs e)
+        private void btnProductDescriptionEnter_Click(object sender, EventArgs e)
         {
             OpenProduct();
             if (IsFreeTextProductEntryState)
@@ -366,7 +375,7 @@ namespace EScript.WindowsFormsControls
 
         private int _doubleEnterCounter;
 
-        private void txtProductDescription_EnterPressed(object sender, System.EventArgs e)
+        private void txtProductDescription_EnterPressed(object sender, EventArgs e)
         {
             _doubleEnterCounter++; //Hack to wait for AutoCompleteMode to finish selecting a value before hitting the second time
             if (_doubleEnterCounter < 2)
@@ -384,48 +393,48 @@ namespace EScript.WindowsFormsControls
             NavigateToDosageAction();
         }
 
-        private void txtProductDescription_Leave(object sender, System.EventArgs e)
+        private void txtProductDescription_Leave(object sender, EventArgs e)
         {
             _doubleEnterCounter = 0;
         }
 
-        private void txtProductDescription_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtProductDescription_ShiftEnterPressed(object sender, EventArgs e)
         {
             GoBack();
         }
 
-        private void txtProductDescription_Enter(object sender, System.EventArgs e)
+        private void txtProductDescription_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_ProductDescription" });
             }
         }
 
-        private void txtFreeTextScriptLine_EnterPressed(object sender, System.EventArgs e)
+        private void txtFreeTextScriptLine_EnterPressed(object sender, EventArgs e)
         {
             NavigateToDosagePackage();
         }
 
-        private void txtFreeTextScriptLine_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtFreeTextScriptLine_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToProduct();
         }
 
-        private void txtFreeTextScriptLine_Enter(object sender, System.EventArgs e)
+        private void txtFreeTextScriptLine_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_FreeTextScriptLine" });
             }
         }
 
 
-        private void txtDosageAction_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void txtDosageAction_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!(char.IsLetter(e.KeyChar) || char.IsControl(e.KeyChar)))
             {
@@ -433,82 +442,82 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void txtDosageAction_EnterPressed(object sender, System.EventArgs e)
+        private void txtDosageAction_EnterPressed(object sender, EventArgs e)
         {
             NavigateToDosageAmount();
         }
 
-        private void txtDosageAction_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtDosageAction_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToProduct();
         }
 
-        private void txtDosageAction_Enter(object sender, System.EventArgs e)
+        private void txtDosageAction_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_DosageAction" });
             }
         }
 
-        private void txtDosageAction_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void txtDosageAction_MouseClick(object sender, MouseEventArgs e)
         {
             OpenProduct();
         }
 
-        private void txtDosageAmount_EnterPressed(object sender, System.EventArgs e)
+        private void txtDosageAmount_EnterPressed(object sender, EventArgs e)
         {
             NavigateTotDosageProduct();
         }
 
-        private void txtDosageAmount_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtDosageAmount_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToDosageAction();
         }
 
-        private void txtDosageAmount_Enter(object sender, System.EventArgs e)
+        private void txtDosageAmount_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_DosageAmount" });
             }
         }
 
-        private void txtDosageInstruction_EnterPressed(object sender, System.EventArgs e)
+        private void txtDosageInstruction_EnterPressed(object sender, EventArgs e)
         {
             NavigateToDosageRoute();
         }
 
-        private void txtDosageInstruction_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtDosageInstruction_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateTotDosageProduct();
         }
 
-        private void txtDosageInstruction_Enter(object sender, System.EventArgs e)
+        private void txtDosageInstruction_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_DosageInstruction" });
             }
         }
 
-        private void txtDosageProduct_EnterPressed(object sender, System.EventArgs e)
+        private void txtDosageProduct_EnterPressed(object sender, EventArgs e)
         {
             NavigateToDosageInstruction();
         }
 
-        private void txtDosageProduct_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtDosageProduct_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToDosageAmount();
         }
 
-        private void txtDosageProduct_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void txtDosageProduct_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!(char.IsLetter(e.KeyChar) || char.IsControl(e.KeyChar)))
             {
@@ -516,37 +525,37 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void txtDosageProduct_Enter(object sender, System.EventArgs e)
+        private void txtDosageProduct_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_DosageProduct" });
             }
         }
 
-        private void txtDosageRoute_EnterPressed(object sender, System.EventArgs e)
+        private void txtDosageRoute_EnterPressed(object sender, EventArgs e)
         {
             NavigateToDosagePackage();
         }
 
-        private void txtDosageRoute_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtDosageRoute_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToDosageInstruction();
         }
 
-        private void txtDosageRoute_Enter(object sender, System.EventArgs e)
+        private void txtDosageRoute_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_DosageRoute" });
             }
         }
 
-        private void txtDosageRoute_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void txtDosageRoute_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!(char.IsLetter(e.KeyChar) || char.IsControl(e.KeyChar)))
             {
@@ -554,12 +563,12 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void txtProductPackSize_EnterPressed(object sender, System.EventArgs e)
+        private void txtProductPackSize_EnterPressed(object sender, EventArgs e)
         {
             NavigateToScriptIDC10();
         }
 
-        private void txtProductPackSize_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtProductPackSize_ShiftEnterPressed(object sender, EventArgs e)
         {
             if (IsFreeTextProductEntryState)
             {
@@ -569,17 +578,17 @@ namespace EScript.WindowsFormsControls
             NavigateToDosageRoute();
         }
 
-        private void txtProductPackSize_Enter(object sender, System.EventArgs e)
+        private void txtProductPackSize_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_ProductPackSize" });
             }
         }
 
-        private void txtScriptICD10Code_EnterPressed(object sender, System.EventArgs e)
+        private void txtScriptICD10Code_EnterPressed(object sender, EventArgs e)
         {
             if (!AddScriptLine())
             {
@@ -592,42 +601,42 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void txtScriptICD10Code_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtScriptICD10Code_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToDosagePackage();
         }
 
-        private void txtScriptICD10Code_Enter(object sender, System.EventArgs e)
+        private void txtScriptICD10Code_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_ScriptICD10Code" });
             }
         }
 
-        private void txtScriptRepeat_EnterPressed(object sender, System.EventArgs e)
+        private void txtScriptRepeat_EnterPressed(object sender, EventArgs e)
         {
             Done();
         }
 
-        private void txtScriptRepeat_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void txtScriptRepeat_ShiftEnterPressed(object sender, EventArgs e)
         {
             NavigateToFirstScriptLine();
         }
 
-        private void txtScriptRepeat_Enter(object sender, System.EventArgs e)
+        private void txtScriptRepeat_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_ScriptRepeat" });
             }
         }
 
-        private void txtScriptRepeat_TextChanged(object sender, System.EventArgs e)
+        private void txtScriptRepeat_TextChanged(object sender, EventArgs e)
         {
             if (_script != null)
             {
@@ -646,7 +655,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void pnlProduct_Resize(object sender, System.EventArgs e)
+        private void pnlProduct_Resize(object sender, EventArgs e)
         {
             int width = pnlProduct.Width - 60;
             int extra = width - 698;
@@ -693,24 +702,24 @@ namespace EScript.WindowsFormsControls
 
         #region MoreInformation Grid
 
-        private void txtMoreInformationFilter_Enter(object sender, System.EventArgs e)
+        private void txtMoreInformationFilter_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_MoreInformationFilter" });
             }
         }
 
-        private void grdMoreInformation_Enter(object sender, System.EventArgs e)
+        private void grdMoreInformation_Enter(object sender, EventArgs e)
         {
             if (_textBoxInvokingFKey.Tag.ToString() == "GenericEquivalentsLookup|Generic Equivalents")
             {
                 if (NewInstruction != null)
                 {
                     NewInstruction(this,
-                        new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                        new InstructionEventArgs
                         { Instruction = "SCRIPT_MoreInformationGrid_F9" });
                 }
             }
@@ -721,7 +730,7 @@ namespace EScript.WindowsFormsControls
                     if (NewInstruction != null)
                     {
                         NewInstruction(this,
-                            new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                            new InstructionEventArgs
                             { Instruction = "SCRIPT_MoreInformationGrid_F7" });
                     }
                 }
@@ -730,7 +739,7 @@ namespace EScript.WindowsFormsControls
                     if (NewInstruction != null)
                     {
                         NewInstruction(this,
-                            new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                            new InstructionEventArgs
                             { Instruction = "SCRIPT_MoreInformationGrid_Other" });
                     }
                 }
@@ -746,7 +755,7 @@ namespace EScript.WindowsFormsControls
             }
             switch (e.KeyNumber)
             {
-                case System.Windows.Forms.Keys.F9:
+                case Keys.F9:
                     {
                         progressBar1.Left = _textBoxInvokingFKey.Left;
                         progressBar1.Top = _textBoxInvokingFKey.Top;
@@ -757,10 +766,10 @@ namespace EScript.WindowsFormsControls
                         progressBar1.Step = 33;
                         progressBar1.Value = 0;
                         progressBar1.Visible = true;
-                        System.Windows.Forms.Application.DoEvents();
+                        Application.DoEvents();
 
                         progressBar1.PerformStep();
-                        MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO product =
+                        IProductDTO product =
                             GetLorvalorProduct(_textBoxInvokingFKey.Text);
                         if (product == null)
                         {
@@ -773,11 +782,11 @@ namespace EScript.WindowsFormsControls
                         }
                         progressBar1.PerformStep();
                         var findAll =
-                            ProductList.FindAll(delegate(MiteVel.Lorvalor.Med007.DTObjects.ProductDTO c) { return c.LorvalorGenericIdCode == product.LorvalorGenericIdCode; });
+                            ProductList.FindAll(delegate(ProductDTO c) { return c.LorvalorGenericIdCode == product.LorvalorGenericIdCode; });
                         progressBar1.PerformStep();
 
                         var sbaPgenericequivalents =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.ProductDTO>();
+                            new SortableBindingList<ProductDTO>();
                         foreach (var equivProduct in findAll)
                         {
                             sbaPgenericequivalents.Add(equivProduct);
@@ -794,27 +803,27 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[2].DataPropertyName = "StandardPackPriceExclVat";
 
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 40F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 20F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[2].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[2].FillWeight = 20F;
                         grdMoreInformation.Columns[2].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = sbaPgenericequivalents;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[0].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey.Tag = "GenericEquivalentsLookup|Generic Equivalents";
                         progressBar1.Visible = false;
                         pnlMoreInformation.Visible = true;
@@ -822,7 +831,7 @@ namespace EScript.WindowsFormsControls
                         txtMoreInformationFilter.Focus();
                         break;
                     }
-                case System.Windows.Forms.Keys.F7:
+                case Keys.F7:
                     {
                         progressBar1.Left = _textBoxInvokingFKey.Left;
                         progressBar1.Top = _textBoxInvokingFKey.Top;
@@ -833,10 +842,10 @@ namespace EScript.WindowsFormsControls
                         progressBar1.Step = 33;
                         progressBar1.Value = 0;
                         progressBar1.Visible = true;
-                        System.Windows.Forms.Application.DoEvents();
+                        Application.DoEvents();
 
                         progressBar1.PerformStep();
-                        MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO product =
+                        IProductDTO product =
                             GetLorvalorProduct(_textBoxInvokingFKey.Text);
                         if (product == null)
                         {
@@ -849,14 +858,14 @@ namespace EScript.WindowsFormsControls
                         }
                         progressBar1.PerformStep();
                         var findAll =
-                            MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(
+                            DTOService.Instance(
                                 _dataProvider,
                                 _connectionString)
                                 .GetActiveSubstances(product.UniqueLorvalorCode);
                         progressBar1.PerformStep();
 
                         var sbaPgenericequivalents =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.ActiveSubstanceDTO>();
+                            new SortableBindingList<ActiveSubstanceDTO>();
                         foreach (var equivActiveSubstance in findAll)
                         {
                             sbaPgenericequivalents.Add(equivActiveSubstance);
@@ -869,22 +878,22 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns.Add("Dosage", "Dosage");
                         grdMoreInformation.Columns[1].DataPropertyName = "Dosage";
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 70F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 30F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = sbaPgenericequivalents;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[0].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey.Tag = "ActiveSubstancesLookup|";
                         progressBar1.Visible = false;
                         pnlMoreInformation.Visible = true;
@@ -899,9 +908,9 @@ namespace EScript.WindowsFormsControls
         {
             switch (e.KeyNumber)
             {
-                case System.Windows.Forms.Keys.F8:
+                case Keys.F8:
                     {
-                        SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dateSource =
                             SB_GetDosageRouteList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -912,22 +921,22 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].DataPropertyName = "Description";
 
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 20F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 80F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = dateSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[1],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[1].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey = (CustomizedTextBox)sender;
                         _textBoxInvokingFKey.Tag = "DosageRouteLookup|Code";
                         pnlMoreInformation.Visible = true;
@@ -937,9 +946,9 @@ namespace EScript.WindowsFormsControls
                         {
                             return;
                         }
-                        foreach (System.Windows.Forms.DataGridViewRow dataRow in grdMoreInformation.Rows)
+                        foreach (DataGridViewRow dataRow in grdMoreInformation.Rows)
                         {
-                            if (((MiteVel.Lorvalor.Med007.DTObjects.DosageRouteDTO)dataRow.DataBoundItem).Code ==
+                            if (((DosageRouteDTO)dataRow.DataBoundItem).Code ==
                                 txtDosageRoute.Text)
                             {
                                 dataRow.Selected = true;
@@ -957,9 +966,9 @@ namespace EScript.WindowsFormsControls
         {
             switch (e.KeyNumber)
             {
-                case System.Windows.Forms.Keys.F8:
+                case Keys.F8:
                     {
-                        SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dateSource =
                             SB_GetDosageInstructionList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -970,22 +979,22 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].DataPropertyName = "Code";
 
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 80F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 20F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = dateSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[0].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey = (CustomizedTextBox)sender;
                         _textBoxInvokingFKey.Tag = "DosageInstructionLookup|Code";
                         pnlMoreInformation.Visible = true;
@@ -995,9 +1004,9 @@ namespace EScript.WindowsFormsControls
                         {
                             return;
                         }
-                        foreach (System.Windows.Forms.DataGridViewRow dataRow in grdMoreInformation.Rows)
+                        foreach (DataGridViewRow dataRow in grdMoreInformation.Rows)
                         {
-                            if (((MiteVel.Lorvalor.Med007.DTObjects.DosageInstructionDTO)dataRow.DataBoundItem).Code ==
+                            if (((DosageInstructionDTO)dataRow.DataBoundItem).Code ==
                                 txtDosageInstruction.Text)
                             {
                                 dataRow.Selected = true;
@@ -1015,9 +1024,9 @@ namespace EScript.WindowsFormsControls
         {
             switch (e.KeyNumber)
             {
-                case System.Windows.Forms.Keys.F8:
+                case Keys.F8:
                     {
-                        SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dateSource =
                             SB_GetDosageProductList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -1027,22 +1036,22 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].DataPropertyName = "Code";
 
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 80F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 20F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = dateSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[0].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey = (CustomizedTextBox)sender;
                         _textBoxInvokingFKey.Tag = "DosageProductLookup|Description";
                         pnlMoreInformation.Visible = true;
@@ -1052,9 +1061,9 @@ namespace EScript.WindowsFormsControls
                         {
                             return;
                         }
-                        foreach (System.Windows.Forms.DataGridViewRow dataRow in grdMoreInformation.Rows)
+                        foreach (DataGridViewRow dataRow in grdMoreInformation.Rows)
                         {
-                            if (((MiteVel.Lorvalor.Med007.DTObjects.DosageProductDTO)dataRow.DataBoundItem).Description.
+                            if (((DosageProductDTO)dataRow.DataBoundItem).Description.
                                 ToUpper() == txtDosageProduct.Text.ToUpper())
                             {
                                 dataRow.Selected = true;
@@ -1072,9 +1081,9 @@ namespace EScript.WindowsFormsControls
         {
             switch (e.KeyNumber)
             {
-                case System.Windows.Forms.Keys.F8:
+                case Keys.F8:
                     {
-                        SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dateSource =
                             SB_GetDosageActionList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -1084,22 +1093,22 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].DataPropertyName = "Code";
 
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 80F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 20F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = dateSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[0].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey = (CustomizedTextBox)sender;
                         _textBoxInvokingFKey.Tag = "DosageActionLookup|Description";
                         pnlMoreInformation.Visible = true;
@@ -1109,9 +1118,9 @@ namespace EScript.WindowsFormsControls
                         {
                             return;
                         }
-                        foreach (System.Windows.Forms.DataGridViewRow dataRow in grdMoreInformation.Rows)
+                        foreach (DataGridViewRow dataRow in grdMoreInformation.Rows)
                         {
-                            if (((MiteVel.Lorvalor.Med007.DTObjects.DosageActionDTO)dataRow.DataBoundItem).Description.
+                            if (((DosageActionDTO)dataRow.DataBoundItem).Description.
                                 ToUpper() == txtDosageAction.Text.ToUpper())
                             {
                                 dataRow.Selected = true;
@@ -1129,9 +1138,9 @@ namespace EScript.WindowsFormsControls
         {
             switch (e.KeyNumber)
             {
-                case System.Windows.Forms.Keys.F8:
+                case Keys.F8:
                     {
-                        SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO> dateSource =
+                        SortableBindingList<IICD10DTO> dateSource =
                             SB_GetICD10List();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -1144,27 +1153,27 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[2].DataPropertyName = "ICD10Code";
 
                         grdMoreInformation.Columns[0].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[0].FillWeight = 30F;
                         grdMoreInformation.Columns[0].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[1].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[1].FillWeight = 50F;
                         grdMoreInformation.Columns[1].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
                         grdMoreInformation.Columns[2].AutoSizeMode =
-                            System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                            DataGridViewAutoSizeColumnMode.Fill;
                         grdMoreInformation.Columns[2].FillWeight = 20F;
                         grdMoreInformation.Columns[2].SortMode =
-                            System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+                            DataGridViewColumnSortMode.Programmatic;
 
                         _grdMoreInformationBindableList = dateSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
-                            System.ComponentModel.ListSortDirection.Ascending);
+                            ListSortDirection.Ascending);
                         grdMoreInformation.Columns[0].HeaderCell.SortGlyphDirection =
-                            System.Windows.Forms.SortOrder.Ascending;
+                            SortOrder.Ascending;
                         _textBoxInvokingFKey = (CustomizedTextBox)sender;
                         _textBoxInvokingFKey.Tag = "ICD10Lookup|ICD10 Code";
                         pnlMoreInformation.Visible = true;
@@ -1174,9 +1183,9 @@ namespace EScript.WindowsFormsControls
                         {
                             return;
                         }
-                        foreach (System.Windows.Forms.DataGridViewRow dataRow in grdMoreInformation.Rows)
+                        foreach (DataGridViewRow dataRow in grdMoreInformation.Rows)
                         {
-                            if (((MiteVel.Lorvalor.Med007.DTObjects.ICD10DTO)dataRow.DataBoundItem).ICD10Code ==
+                            if (((ICD10DTO)dataRow.DataBoundItem).ICD10Code ==
                                 txtScriptICD10Code.Text)
                             {
                                 dataRow.Selected = true;
@@ -1190,7 +1199,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void grdMoreInformation_EnterPressed(object sender, System.EventArgs e)
+        private void grdMoreInformation_EnterPressed(object sender, EventArgs e)
         {
             string[] tagSplit = _textBoxInvokingFKey.Tag.ToString().Split('|');
             if (tagSplit[1].Length == 0)
@@ -1209,7 +1218,7 @@ namespace EScript.WindowsFormsControls
         }
 
         private void grdMoreInformation_CellMouseDoubleClick(object sender,
-            System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+            DataGridViewCellMouseEventArgs e)
         {
             string[] tagSplit = _textBoxInvokingFKey.Tag.ToString().Split('|');
             if (tagSplit[1].Length == 0)
@@ -1230,7 +1239,7 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void txtMoreInformationFilter_EnterPressed(object sender, System.EventArgs e)
+        private void txtMoreInformationFilter_EnterPressed(object sender, EventArgs e)
         {
             string[] tagSplit = _textBoxInvokingFKey.Tag.ToString().Split('|');
             if (tagSplit[1].Length == 0)
@@ -1248,66 +1257,66 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void pnlMoreInformation_EscPressed(object sender, System.EventArgs e)
+        private void pnlMoreInformation_EscPressed(object sender, EventArgs e)
         {
             _textBoxInvokingFKey.Focus();
             pnlMoreInformation.Visible = false;
         }
 
-        private void pnlMoreInformation_Leave(object sender, System.EventArgs e)
+        private void pnlMoreInformation_Leave(object sender, EventArgs e)
         {
             _textBoxInvokingFKey.Focus();
             pnlMoreInformation.Visible = false;
         }
 
-        private void grdMoreInformation_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void grdMoreInformation_ShiftEnterPressed(object sender, EventArgs e)
         {
             txtMoreInformationFilter.Focus();
         }
 
         private void grdMoreInformation_ColumnHeaderMouseClick(object sender,
-            System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+            DataGridViewCellMouseEventArgs e)
         {
-            System.Windows.Forms.DataGridViewColumn newColumn = grdMoreInformation.Columns[e.ColumnIndex];
+            DataGridViewColumn newColumn = grdMoreInformation.Columns[e.ColumnIndex];
 
-            System.Windows.Forms.DataGridViewColumn oldColumn = grdMoreInformation.SortedColumn;
-            System.ComponentModel.ListSortDirection direction;
+            DataGridViewColumn oldColumn = grdMoreInformation.SortedColumn;
+            ListSortDirection direction;
             if (oldColumn != null)
             {
                 // Sort the same column again, reversing the SortOrder. 
                 if ((oldColumn == newColumn) &&
-                    (grdMoreInformation.SortOrder == System.Windows.Forms.SortOrder.Ascending))
+                    (grdMoreInformation.SortOrder == SortOrder.Ascending))
                 {
-                    direction = System.ComponentModel.ListSortDirection.Descending;
+                    direction = ListSortDirection.Descending;
                 }
                 else
                 {
                     // Sort a new column and remove the old SortGlyph. 
-                    direction = System.ComponentModel.ListSortDirection.Ascending;
-                    oldColumn.HeaderCell.SortGlyphDirection = System.Windows.Forms.SortOrder.None;
+                    direction = ListSortDirection.Ascending;
+                    oldColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
                 }
             }
             else
             {
-                direction = System.ComponentModel.ListSortDirection.Ascending;
+                direction = ListSortDirection.Ascending;
             }
 
             // Sort the selected column. 
             if (newColumn != null)
             {
                 grdMoreInformation.Sort(newColumn, direction);
-                newColumn.HeaderCell.SortGlyphDirection = (direction == System.ComponentModel.ListSortDirection.Ascending)
-                    ? System.Windows.Forms.SortOrder.Ascending
-                    : System.Windows.Forms.SortOrder.Descending;
+                newColumn.HeaderCell.SortGlyphDirection = (direction == ListSortDirection.Ascending)
+                    ? SortOrder.Ascending
+                    : SortOrder.Descending;
             }
         }
 
-        private void txtMoreInformationFilter_DownArrowPressed(object sender, System.EventArgs e)
+        private void txtMoreInformationFilter_DownArrowPressed(object sender, EventArgs e)
         {
             grdMoreInformation.Focus();
         }
 
-        private void txtMoreInformationFilter_TextChanged(object sender, System.EventArgs e)
+        private void txtMoreInformationFilter_TextChanged(object sender, EventArgs e)
         {
             string[] tagSplit = _textBoxInvokingFKey.Tag.ToString().Split('|');
 
@@ -1316,10 +1325,10 @@ namespace EScript.WindowsFormsControls
                 case "GenericEquivalentsLookup":
                     {
                         var sbaIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO>();
+                            new SortableBindingList<IProductDTO>();
 
                         var sbaIunfiltered =
-                            (IEnumerable<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO>)
+                            (IEnumerable<IProductDTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var product2FilterOut in sbaIunfiltered)
                         {
@@ -1337,10 +1346,10 @@ namespace EScript.WindowsFormsControls
                 case "ActiveSubstancesLookup":
                     {
                         var sbapIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IActiveSubstanceDTO>();
+                            new SortableBindingList<IActiveSubstanceDTO>();
 
                         var sbapIunfiltered =
-                            (IEnumerable<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IActiveSubstanceDTO>)
+                            (IEnumerable<IActiveSubstanceDTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var substance2FilterOut in sbapIunfiltered)
                         {
@@ -1358,10 +1367,10 @@ namespace EScript.WindowsFormsControls
                 case "DosageRouteLookup":
                     {
                         var sbaIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
+                            new SortableBindingList<IDosagePartDTO>();
 
                         var sbaIunfiltered =
-                            (SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>)
+                            (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var iP in sbaIunfiltered)
                         {
@@ -1379,10 +1388,10 @@ namespace EScript.WindowsFormsControls
                 case "DosageInstructionLookup":
                     {
                         var sbaIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
+                            new SortableBindingList<IDosagePartDTO>();
 
                         var sbaIunfiltered =
-                            (SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>)
+                            (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var iP in sbaIunfiltered)
                         {
@@ -1400,10 +1409,10 @@ namespace EScript.WindowsFormsControls
                 case "DosageProductLookup":
                     {
                         var sbaIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
+                            new SortableBindingList<IDosagePartDTO>();
 
                         var sbaIunfiltered =
-                            (SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>)
+                            (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var iP in sbaIunfiltered)
                         {
@@ -1421,10 +1430,10 @@ namespace EScript.WindowsFormsControls
                 case "DosageActionLookup":
                     {
                         var sbaIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
+                            new SortableBindingList<IDosagePartDTO>();
 
                         var sbaIunfiltered =
-                            (SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>)
+                            (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var iP in sbaIunfiltered)
                         {
@@ -1442,10 +1451,10 @@ namespace EScript.WindowsFormsControls
                 case "ICD10Lookup":
                     {
                         var sbaIfiltered =
-                            new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO>();
+                            new SortableBindingList<IICD10DTO>();
 
                         var sbaIunfiltered =
-                            (SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO>)
+                            (SortableBindingList<IICD10DTO>)
                                 _grdMoreInformationBindableList;
                         foreach (var iP in sbaIunfiltered)
                         {
@@ -1468,12 +1477,12 @@ namespace EScript.WindowsFormsControls
             }
         }
 
-        private void grdMoreInformation_Resize(object sender, System.EventArgs e)
+        private void grdMoreInformation_Resize(object sender, EventArgs e)
         {
             double wid = grdMoreInformation.Width;
             double colCount = grdMoreInformation.Columns.Count;
             double newWid = wid / colCount;
-            foreach (System.Windows.Forms.DataGridViewColumn dCol in grdMoreInformation.Columns)
+            foreach (DataGridViewColumn dCol in grdMoreInformation.Columns)
             {
                 dCol.Width = (int)newWid;
             }
@@ -1538,19 +1547,19 @@ namespace EScript.WindowsFormsControls
 
         #region Script Entry Management
 
-        private void ScriptButtonDel_Click(object sender, System.EventArgs e)
+        private void ScriptButtonDel_Click(object sender, EventArgs e)
         {
-            var button = (System.Windows.Forms.Button)sender;
-            var scriptLine = (MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine)button.Tag;
+            var button = (Button)sender;
+            var scriptLine = (ScriptLine)button.Tag;
             _script.ScriptLineList.Remove(scriptLine);
             BindScript();
             NavigateToFirstScriptLine();
         }
 
-        private void ScriptButtonEdit_Click(object sender, System.EventArgs e)
+        private void ScriptButtonEdit_Click(object sender, EventArgs e)
         {
-            var button = (System.Windows.Forms.Button)sender;
-            var scriptLine = (MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine)button.Tag;
+            var button = (Button)sender;
+            var scriptLine = (ScriptLine)button.Tag;
 
             IsFreeTextProductEntryState = true;
             UpdateProductEntryState();
@@ -1564,64 +1573,64 @@ namespace EScript.WindowsFormsControls
             BindScript();
         }
 
-        private void ScriptButtonHide_Click(object sender, System.EventArgs e)
+        private void ScriptButtonHide_Click(object sender, EventArgs e)
         {
-            var button = (System.Windows.Forms.Button)sender;
-            var scriptLine = (MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine)button.Tag;
+            var button = (Button)sender;
+            var scriptLine = (ScriptLine)button.Tag;
             string[] names = button.Name.Split('_');
             scriptLine.Visible = !scriptLine.Visible;
             BindScript();
             NavigateToScriptLine(int.Parse(names[1]));
         }
 
-        private void ScriptButtonEnter_Click(object sender, System.EventArgs e)
+        private void ScriptButtonEnter_Click(object sender, EventArgs e)
         {
-            var button = (EScript.WindowsFormsControls.CustomizedButton)sender;
+            var button = (CustomizedButton)sender;
             var line = int.Parse(button.Name.Split('_')[1]);
             GetNextScriptLine(line, 1);
         }
 
-        private void txtScript_CtrlEnterPressed(object sender, System.EventArgs e)
+        private void txtScript_CtrlEnterPressed(object sender, EventArgs e)
         {
             Done();
         }
 
-        private void lbl_CtrlEnterPressed(object sender, System.EventArgs e)
+        private void lbl_CtrlEnterPressed(object sender, EventArgs e)
         {
             Done();
         }
 
-        private void lbl_EnterPressed(object sender, System.EventArgs e)
+        private void lbl_EnterPressed(object sender, EventArgs e)
         {
-            var label = (EScript.WindowsFormsControls.CustomizedLabel)sender;
+            var label = (CustomizedLabel)sender;
             var line = int.Parse(label.Name.Split('_')[1]);
 
             GetNextScriptLine(line, 1);
         }
 
-        private void lbl_ShiftEnterPressed(object sender, System.EventArgs e)
+        private void lbl_ShiftEnterPressed(object sender, EventArgs e)
         {
-            var label = (EScript.WindowsFormsControls.CustomizedLabel)sender;
+            var label = (CustomizedLabel)sender;
             var line = int.Parse(label.Name.Split('_')[1]);
 
             GetNextScriptLine(line, -1);
         }
 
-        private void lbl_ClearPressed(object sender, System.EventArgs e)
+        private void lbl_ClearPressed(object sender, EventArgs e)
         {
-            var label = (EScript.WindowsFormsControls.CustomizedLabel)sender;
-            var scriptLine = (MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine)label.Tag;
+            var label = (CustomizedLabel)sender;
+            var scriptLine = (ScriptLine)label.Tag;
             _script.ScriptLineList.Remove(scriptLine);
             BindScript();
             NavigateToFirstScriptLine();
         }
 
-        private void lbl_Enter(object sender, System.EventArgs e)
+        private void lbl_Enter(object sender, EventArgs e)
         {
             if (NewInstruction != null)
             {
                 NewInstruction(this,
-                    new EScript.WindowsFormsControls.EventArguments.InstructionEventArgs
+                    new InstructionEventArgs
                     { Instruction = "SCRIPT_ScriptEntryLine" });
             }
         }
@@ -1644,10 +1653,10 @@ namespace EScript.WindowsFormsControls
                 NavigateToProduct();
                 return;
             }
-            System.Windows.Forms.Control[] searchArgs = pnlScript.Controls.Find("ScriptLabel_" + lineNumber, false);
+            Control[] searchArgs = pnlScript.Controls.Find("ScriptLabel_" + lineNumber, false);
             if (searchArgs.Length >= 1)
             {
-                var label = (EScript.WindowsFormsControls.CustomizedLabel)searchArgs[0];
+                var label = (CustomizedLabel)searchArgs[0];
                 label.Focus();
             }
             else
@@ -1665,7 +1674,7 @@ namespace EScript.WindowsFormsControls
 
         private void BindScript()
         {
-            int i; System.Windows.Forms.Control c;
+            int i; Control c;
             for (i = pnlScript.Controls.Count - 1; i >= 0; i--)
             {
                 c = pnlScript.Controls[i];
@@ -1688,7 +1697,7 @@ namespace EScript.WindowsFormsControls
                     c.Dispose();
                 }
             }
-            var label = new EScript.WindowsFormsControls.CustomizedLabel
+            var label = new CustomizedLabel
             {
                 Name = "ScriptNavigationHeading",
                 Text = "Navigation Controls",
@@ -1697,12 +1706,12 @@ namespace EScript.WindowsFormsControls
                 AutoSize = true,
                 TabStop = false,
                 Font = new Font("Arial", (float)10D),
-                Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                             System.Windows.Forms.AnchorStyles.Left)
+                Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                             AnchorStyles.Left)
             };
             pnlScript.Controls.Add(label);
 
-            label = new EScript.WindowsFormsControls.CustomizedLabel
+            label = new CustomizedLabel
             {
                 Name = "ScriptProductHeading",
                 Text = "Product Description",
@@ -1711,13 +1720,13 @@ namespace EScript.WindowsFormsControls
                 AutoSize = true,
                 TabStop = false,
                 Font = new Font("Arial", (float)10D),
-                Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                             System.Windows.Forms.AnchorStyles.Left |
-                                                             System.Windows.Forms.AnchorStyles.Right)
+                Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                             AnchorStyles.Left |
+                                                             AnchorStyles.Right)
             };
             pnlScript.Controls.Add(label);
 
-            label = new EScript.WindowsFormsControls.CustomizedLabel
+            label = new CustomizedLabel
             {
                 Name = "ScriptPackSizeHeading",
                 Text = "Size",
@@ -1726,12 +1735,12 @@ namespace EScript.WindowsFormsControls
                 AutoSize = true,
                 TabStop = false,
                 Font = new Font("Arial", (float)10D),
-                Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                             System.Windows.Forms.AnchorStyles.Right)
+                Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                             AnchorStyles.Right)
             };
             pnlScript.Controls.Add(label);
 
-            label = new EScript.WindowsFormsControls.CustomizedLabel
+            label = new CustomizedLabel
             {
                 Name = "ICD10Heading",
                 Text = "ICD10",
@@ -1740,12 +1749,12 @@ namespace EScript.WindowsFormsControls
                 AutoSize = true,
                 TabStop = false,
                 Font = new Font("Arial", (float)10D),
-                Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                             System.Windows.Forms.AnchorStyles.Right)
+                Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                             AnchorStyles.Right)
             };
             pnlScript.Controls.Add(label);
 
-            label = new EScript.WindowsFormsControls.CustomizedLabel
+            label = new CustomizedLabel
             {
                 Name = "PriceHeading",
                 Text = "Price (incl.)",
@@ -1754,8 +1763,8 @@ namespace EScript.WindowsFormsControls
                 AutoSize = true,
                 TabStop = false,
                 Font = new Font("Arial", (float)10D),
-                Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                             System.Windows.Forms.AnchorStyles.Right)
+                Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                             AnchorStyles.Right)
             };
             pnlScript.Controls.Add(label);
 
@@ -1768,10 +1777,10 @@ namespace EScript.WindowsFormsControls
             }
             int tabOrder = 0;
             double totalPrice = 0;
-            EScript.WindowsFormsControls.CustomizedButton del;
-            foreach (MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine scriptLine in _script.ScriptLineList)
+            CustomizedButton del;
+            foreach (ScriptLine scriptLine in _script.ScriptLineList)
             {
-                del = new EScript.WindowsFormsControls.CustomizedButton
+                del = new CustomizedButton
                 {
                     Name = "ScriptDelButton_" + lineNumber,
                     Text = "DEL",
@@ -1783,15 +1792,15 @@ namespace EScript.WindowsFormsControls
                     Width = 40,
                     Height = 18,
                     Font = new Font("Arial", (float)6.25D),
-                    FlatStyle = System.Windows.Forms.FlatStyle.Popup,
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Left)
+                    FlatStyle = FlatStyle.Popup,
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Left)
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += ScriptButtonDel_Click;
                 del.Click += ScriptButtonDel_Click;
 
-                del = new EScript.WindowsFormsControls.CustomizedButton
+                del = new CustomizedButton
                 {
                     Name = "ScriptEditButton_" + lineNumber,
                     Text = "EDIT",
@@ -1803,15 +1812,15 @@ namespace EScript.WindowsFormsControls
                     Width = 40,
                     Height = 18,
                     Font = new Font("Arial", (float)6.25D),
-                    FlatStyle = System.Windows.Forms.FlatStyle.Popup,
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Left)
+                    FlatStyle = FlatStyle.Popup,
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Left)
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += ScriptButtonEdit_Click;
                 del.Click += ScriptButtonEdit_Click;
 
-                del = new EScript.WindowsFormsControls.CustomizedButton
+                del = new CustomizedButton
                 {
                     Name = "ScriptHideButton_" + lineNumber,
                     Left = 85,
@@ -1822,16 +1831,16 @@ namespace EScript.WindowsFormsControls
                     Width = 40,
                     Height = 18,
                     Font = new Font("Arial", (float)6.25D),
-                    FlatStyle = System.Windows.Forms.FlatStyle.Popup,
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Left)
+                    FlatStyle = FlatStyle.Popup,
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Left)
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += (ScriptButtonHide_Click);
                 del.Click += ScriptButtonHide_Click;
                 del.Text = (scriptLine.Visible ? "HIDE" : "ADD");
 
-                del = new EScript.WindowsFormsControls.CustomizedButton
+                del = new CustomizedButton
                 {
                     Name = "ScriptEnterButton_" + lineNumber,
                     Text = "ENTER",
@@ -1843,15 +1852,15 @@ namespace EScript.WindowsFormsControls
                     Width = 45,
                     Height = 18,
                     Font = new Font("Arial", (float)6.25D),
-                    FlatStyle = System.Windows.Forms.FlatStyle.Popup,
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Left)
+                    FlatStyle = FlatStyle.Popup,
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Left)
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += ScriptButtonEnter_Click;
                 del.Click += ScriptButtonEnter_Click;
 
-                label = new EScript.WindowsFormsControls.CustomizedLabel
+                label = new CustomizedLabel
                 {
                     Name = "ScriptLabel_" + lineNumber,
                     Text = scriptLine.ProductDescription + " " + scriptLine.ScriptDescription,
@@ -1862,10 +1871,10 @@ namespace EScript.WindowsFormsControls
                     TabStop = false,
                     Font = (scriptLine.Visible
                         ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, System.Drawing.FontStyle.Strikeout)),
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Left |
-                                                                 System.Windows.Forms.AnchorStyles.Right)
+                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Left |
+                                                                 AnchorStyles.Right)
                 };
                 pnlScript.Controls.Add(label);
                 label.EnterPressed += lbl_EnterPressed;
@@ -1874,7 +1883,7 @@ namespace EScript.WindowsFormsControls
                 label.ShiftEnterPressed += lbl_ShiftEnterPressed;
                 label.Enter += lbl_Enter;
 
-                label = new EScript.WindowsFormsControls.CustomizedLabel
+                label = new CustomizedLabel
                 {
                     Name = "PackSize_" + lineNumber,
                     Text = scriptLine.PackSize.ToString(),
@@ -1885,9 +1894,9 @@ namespace EScript.WindowsFormsControls
                     TabStop = false,
                     Font = (scriptLine.Visible
                         ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, System.Drawing.FontStyle.Strikeout)),
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Right)
+                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Right)
                 };
                 pnlScript.Controls.Add(label);
 
@@ -1897,7 +1906,7 @@ namespace EScript.WindowsFormsControls
                 label.ShiftEnterPressed += lbl_ShiftEnterPressed;
                 label.Enter += lbl_Enter;
 
-                label = new EScript.WindowsFormsControls.CustomizedLabel
+                label = new CustomizedLabel
                 {
                     Name = "ICD10_" + lineNumber,
                     Text = scriptLine.ICD10,
@@ -1908,9 +1917,9 @@ namespace EScript.WindowsFormsControls
                     TabStop = false,
                     Font = (scriptLine.Visible
                         ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, System.Drawing.FontStyle.Strikeout)),
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Right)
+                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Right)
                 };
                 pnlScript.Controls.Add(label);
 
@@ -1921,7 +1930,7 @@ namespace EScript.WindowsFormsControls
                 label.Enter += lbl_Enter;
 
                 totalPrice += scriptLine.Price;
-                label = new EScript.WindowsFormsControls.CustomizedLabel
+                label = new CustomizedLabel
                 {
                     Name = "Price_" + lineNumber,
                     Text = scriptLine.Price.ToString("R 0.00"),
@@ -1932,9 +1941,9 @@ namespace EScript.WindowsFormsControls
                     TabStop = false,
                     Font = (scriptLine.Visible
                         ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, System.Drawing.FontStyle.Strikeout)),
-                    Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top |
-                                                                 System.Windows.Forms.AnchorStyles.Right)
+                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
+                    Anchor = (AnchorStyles)(AnchorStyles.Top |
+                                                                 AnchorStyles.Right)
                 };
                 pnlScript.Controls.Add(label);
 
@@ -2013,7 +2022,7 @@ namespace EScript.WindowsFormsControls
                 packSize = 0;
             }
 
-            MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine scriptEntry =
+            ScriptLine scriptEntry =
                 CreateScriptEntry(txtProductDescription.Text, txtFreeTextScriptLine.Text, txtDosageAction.Text,
                     txtDosageAmount.Text,
                     txtDosageInstruction.Text, txtDosageProduct.Text, txtDosageRoute.Text, packSize, standardPackSize,
@@ -2035,7 +2044,7 @@ namespace EScript.WindowsFormsControls
             return true;
         }
 
-        private MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine CreateScriptEntry(string productDescription,
+        private ScriptLine CreateScriptEntry(string productDescription,
             string freeTextDescription, string dosageActionDescription,
             string dosageAmount,
             string dosageInstructionCode, string dosageProduct,
@@ -2050,19 +2059,19 @@ namespace EScript.WindowsFormsControls
             }
             else
             {
-                MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO dosageInstruction =
+                IDosagePartDTO dosageInstruction =
                     GetDosageInstruction(dosageInstructionCode);
                 string dosageInstructionDescription = dosageInstruction == null
                     ? dosageInstructionCode
                     : dosageInstruction.Description;
 
-                MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO dosageRoute =
+                IDosagePartDTO dosageRoute =
                     GetDosageRoute(dosageRouteCode);
                 string dosageRouteDescription = dosageRoute == null
                     ? dosageRouteCode
                     : dosageRoute.Description;
 
-                var dosageProductR = (MiteVel.Lorvalor.Med007.DTObjects.DosageProductDTO)GetDosageProduct(dosageProduct);
+                var dosageProductR = (DosageProductDTO)GetDosageProduct(dosageProduct);
                 string dosageProductDescriptionString = dosageProduct;
                 try
                 {
@@ -2087,7 +2096,7 @@ namespace EScript.WindowsFormsControls
                                          + " " + dosageInstructionDescription + " " + dosageRouteDescription;
             }
 
-            var returnValue = new MiteVel.Lorvalor.EScriptDomain.BusinessObjects.ScriptLine
+            var returnValue = new ScriptLine
             {
                 ProductDescription = productDescription,
                 ScriptDescription = scriptEntryDescription,
@@ -2096,7 +2105,7 @@ namespace EScript.WindowsFormsControls
                 ICD10 = ICD10
             };
 
-            MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO product = GetLorvalorProduct(productDescription);
+            IProductDTO product = GetLorvalorProduct(productDescription);
             if (product != null)
             {
                 returnValue.UniqueLorvalorCode = product.UniqueLorvalorCode;
@@ -2184,7 +2193,7 @@ namespace EScript.WindowsFormsControls
 
         private void OpenProduct()
         {
-            var product = (MiteVel.Lorvalor.Med007.DTObjects.ProductDTO)GetLorvalorProduct(txtProductDescription.Text);
+            var product = (ProductDTO)GetLorvalorProduct(txtProductDescription.Text);
             if (product == null)
             {
                 return;
@@ -2249,9 +2258,9 @@ namespace EScript.WindowsFormsControls
 
         #region Form Cleanup and Clearing
 
-        private static void ClearFormData(System.Windows.Forms.Control.ControlCollection controlCollection)
+        private static void ClearFormData(Control.ControlCollection controlCollection)
         {
-            foreach (System.Windows.Forms.Control control in controlCollection)
+            foreach (Control control in controlCollection)
             {
                 if (control.Controls.Count > 0)
                 {
@@ -2280,43 +2289,43 @@ namespace EScript.WindowsFormsControls
 
         #region List Helpers
 
-        public List<MiteVel.Lorvalor.Med007.DTObjects.ProductDTO> ProductList
+        public List<ProductDTO> ProductList
         {
-            get { return MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).ProductList; }
+            get { return DTOService.Instance(_dataProvider, _connectionString).ProductList; }
         }
 
-        public List<MiteVel.Lorvalor.Med007.DTObjects.DosageActionDTO> DosageActionList
+        public List<DosageActionDTO> DosageActionList
         {
-            get { return MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).DosageActionList; }
+            get { return DTOService.Instance(_dataProvider, _connectionString).DosageActionList; }
         }
 
-        public List<MiteVel.Lorvalor.Med007.DTObjects.DosageInstructionDTO> DosageInstructionList
+        public List<DosageInstructionDTO> DosageInstructionList
         {
-            get { return MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).DosageInstructionList; }
+            get { return DTOService.Instance(_dataProvider, _connectionString).DosageInstructionList; }
         }
 
-        public List<MiteVel.Lorvalor.Med007.DTObjects.DosageProductDTO> DosageProductList
+        public List<DosageProductDTO> DosageProductList
         {
-            get { return MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).DosageProductList; }
+            get { return DTOService.Instance(_dataProvider, _connectionString).DosageProductList; }
         }
 
-        public List<MiteVel.Lorvalor.Med007.DTObjects.DosageRouteDTO> DosageRouteList
+        public List<DosageRouteDTO> DosageRouteList
         {
-            get { return MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).DosageRouteList; }
+            get { return DTOService.Instance(_dataProvider, _connectionString).DosageRouteList; }
         }
 
-        public List<MiteVel.Lorvalor.Med007.DTObjects.ICD10DTO> ICD10List
+        public List<ICD10DTO> ICD10List
         {
-            get { return MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).ICD10List; }
+            get { return DTOService.Instance(_dataProvider, _connectionString).ICD10List; }
         }
 
         public bool IsFreeTextProductEntryState { get; set; }
 
-        public System.Windows.Forms.AutoCompleteStringCollection AC_GetProductList()
+        public AutoCompleteStringCollection AC_GetProductList()
         {
             if (_ac_productList.Count == 0)
             {
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO iProduct in ProductList)
+                foreach (IProductDTO iProduct in ProductList)
                 {
                     _ac_productList.Add(iProduct.ProductDescription);
                 }
@@ -2326,14 +2335,14 @@ namespace EScript.WindowsFormsControls
 
         #region SB Getters
 
-        public SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> SB_GetProductList()
+        public SortableBindingList<IDosagePartDTO> SB_GetProductList()
         {
             if (_sb_dosageProductList == null)
             {
                 _sb_dosageProductList =
-                    new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
+                    new SortableBindingList<IDosagePartDTO>();
                 foreach (
-                    MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO iProduct in DosageProductList)
+                    IDosagePartDTO iProduct in DosageProductList)
                 {
                     _sb_dosageProductList.Add(iProduct);
                 }
@@ -2343,11 +2352,11 @@ namespace EScript.WindowsFormsControls
 
         #endregion SB Getters
 
-        public System.Windows.Forms.AutoCompleteStringCollection AC_GetDosageActionList()
+        public AutoCompleteStringCollection AC_GetDosageActionList()
         {
             if (_ac_dosageActionList.Count == 0)
             {
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO iDosageAction in DosageActionList)
+                foreach (IDosagePartDTO iDosageAction in DosageActionList)
                 {
                     _ac_dosageActionList.Add(iDosageAction.Description);
                 }
@@ -2355,13 +2364,13 @@ namespace EScript.WindowsFormsControls
             return _ac_dosageActionList;
         }
 
-        public SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> SB_GetDosageActionList()
+        public SortableBindingList<IDosagePartDTO> SB_GetDosageActionList()
         {
             if (_sb_dosageActionList == null)
             {
                 _sb_dosageActionList =
-                    new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO iDosageAction in DosageActionList)
+                    new SortableBindingList<IDosagePartDTO>();
+                foreach (IDosagePartDTO iDosageAction in DosageActionList)
                 {
                     _sb_dosageActionList.Add(iDosageAction);
                 }
@@ -2369,11 +2378,11 @@ namespace EScript.WindowsFormsControls
             return _sb_dosageActionList;
         }
 
-        public System.Windows.Forms.AutoCompleteStringCollection AC_GetDosageInstructionList()
+        public AutoCompleteStringCollection AC_GetDosageInstructionList()
         {
             if (_ac_dosageInstructionList.Count == 0)
             {
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.DosageInstructionDTO iDosageInstruction in
+                foreach (DosageInstructionDTO iDosageInstruction in
                     DosageInstructionList)
                 {
                     _ac_dosageInstructionList.Add(iDosageInstruction.Code);
@@ -2382,14 +2391,14 @@ namespace EScript.WindowsFormsControls
             return _ac_dosageInstructionList;
         }
 
-        public SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> SB_GetDosageInstructionList
+        public SortableBindingList<IDosagePartDTO> SB_GetDosageInstructionList
             ()
         {
             if (_sb_dosageInstructionList == null)
             {
                 _sb_dosageInstructionList =
-                    new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.DosageInstructionDTO iDosageInstruction in
+                    new SortableBindingList<IDosagePartDTO>();
+                foreach (DosageInstructionDTO iDosageInstruction in
                     DosageInstructionList)
                 {
                     _sb_dosageInstructionList.Add(iDosageInstruction);
@@ -2398,11 +2407,11 @@ namespace EScript.WindowsFormsControls
             return _sb_dosageInstructionList;
         }
 
-        public System.Windows.Forms.AutoCompleteStringCollection AC_GetDosageProductList()
+        public AutoCompleteStringCollection AC_GetDosageProductList()
         {
             if (_ac_dosageProductList.Count == 0)
             {
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO iDosageProduct in DosageProductList)
+                foreach (IDosagePartDTO iDosageProduct in DosageProductList)
                 {
                     _ac_dosageProductList.Add(iDosageProduct.Description);
                 }
@@ -2410,13 +2419,13 @@ namespace EScript.WindowsFormsControls
             return _ac_dosageProductList;
         }
 
-        public SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> SB_GetDosageProductList()
+        public SortableBindingList<IDosagePartDTO> SB_GetDosageProductList()
         {
             if (_sb_dosageProductList == null)
             {
                 _sb_dosageProductList =
-                    new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.DosageProductDTO iProduct in DosageProductList)
+                    new SortableBindingList<IDosagePartDTO>();
+                foreach (DosageProductDTO iProduct in DosageProductList)
                 {
                     _sb_dosageProductList.Add(iProduct);
                 }
@@ -2424,11 +2433,11 @@ namespace EScript.WindowsFormsControls
             return _sb_dosageProductList;
         }
 
-        public System.Windows.Forms.AutoCompleteStringCollection AC_GetDosageRouteList()
+        public AutoCompleteStringCollection AC_GetDosageRouteList()
         {
             if (_ac_dosageRouteList.Count == 0)
             {
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO iDosageRoute in DosageRouteList)
+                foreach (IDosagePartDTO iDosageRoute in DosageRouteList)
                 {
                     _ac_dosageRouteList.Add(iDosageRoute.Code);
                 }
@@ -2436,13 +2445,13 @@ namespace EScript.WindowsFormsControls
             return _ac_dosageRouteList;
         }
 
-        public SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO> SB_GetDosageRouteList()
+        public SortableBindingList<IDosagePartDTO> SB_GetDosageRouteList()
         {
             if (_sb_dosageRouteList == null)
             {
                 _sb_dosageRouteList =
-                    new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO>();
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.DosageRouteDTO iRoute in DosageRouteList)
+                    new SortableBindingList<IDosagePartDTO>();
+                foreach (DosageRouteDTO iRoute in DosageRouteList)
                 {
                     _sb_dosageRouteList.Add(iRoute);
                 }
@@ -2450,11 +2459,11 @@ namespace EScript.WindowsFormsControls
             return _sb_dosageRouteList;
         }
 
-        public System.Windows.Forms.AutoCompleteStringCollection AC_GetICD10List()
+        public AutoCompleteStringCollection AC_GetICD10List()
         {
             if (_ac_icd10List.Count == 0)
             {
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO iiCD10 in ICD10List)
+                foreach (IICD10DTO iiCD10 in ICD10List)
                 {
                     _ac_icd10List.Add(iiCD10.ICD10Code);
                 }
@@ -2462,12 +2471,12 @@ namespace EScript.WindowsFormsControls
             return _ac_icd10List;
         }
 
-        public SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO> SB_GetICD10List()
+        public SortableBindingList<IICD10DTO> SB_GetICD10List()
         {
             if (_sb_icd10List == null)
             {
-                _sb_icd10List = new SortableBindingList<MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IICD10DTO>();
-                foreach (MiteVel.Lorvalor.Med007.DTObjects.ICD10DTO lineEntry in ICD10List)
+                _sb_icd10List = new SortableBindingList<IICD10DTO>();
+                foreach (ICD10DTO lineEntry in ICD10List)
                 {
                     _sb_icd10List.Add(lineEntry);
                 }
@@ -2475,41 +2484,41 @@ namespace EScript.WindowsFormsControls
             return _sb_icd10List;
         }
 
-        public MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IProductDTO GetLorvalorProduct(string productDescription)
+        public IProductDTO GetLorvalorProduct(string productDescription)
         {
             string upperProductDescription = productDescription.Trim().ToUpper();
 
             var returnProduct =
-                ProductList.Find(delegate(MiteVel.Lorvalor.Med007.DTObjects.ProductDTO P) { return P.ProductDescription.Trim().ToUpper() == upperProductDescription; });
+                ProductList.Find(delegate(ProductDTO P) { return P.ProductDescription.Trim().ToUpper() == upperProductDescription; });
             return returnProduct;
         }
 
-        public MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO GetDosageInstruction(string code)
+        public IDosagePartDTO GetDosageInstruction(string code)
         {
             string upperCode = code.Trim().ToUpper();
 
             var returnDosageInstruction =
                 DosageInstructionList.Find(
-                    delegate(MiteVel.Lorvalor.Med007.DTObjects.DosageInstructionDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
+                    delegate(DosageInstructionDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
             return returnDosageInstruction;
         }
 
-        public MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO GetDosageRoute(string code)
+        public IDosagePartDTO GetDosageRoute(string code)
         {
             string upperCode = code.Trim().ToUpper();
 
             var returnDosageRoute = DosageRouteList.Find(
-                delegate(MiteVel.Lorvalor.Med007.DTObjects.DosageRouteDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
+                delegate(DosageRouteDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
             return returnDosageRoute;
         }
 
-        public MiteVel.Lorvalor.Med007.DTObjects.Interfaces.IDosagePartDTO GetDosageProduct(string description)
+        public IDosagePartDTO GetDosageProduct(string description)
         {
             string upperDescription = description.Trim().ToUpper();
 
             var returnDosageProduct =
                 DosageProductList.Find(
-                    delegate(MiteVel.Lorvalor.Med007.DTObjects.DosageProductDTO P) { return P.Description.Trim().ToUpper() == upperDescription; });
+                    delegate(DosageProductDTO P) { return P.Description.Trim().ToUpper() == upperDescription; });
             return returnDosageProduct;
         }
 
@@ -2526,7 +2535,7 @@ namespace EScript.WindowsFormsControls
             _sb_dosageProductList = null;
             _sb_dosageRouteList = null;
             _sb_icd10List = null;
-            MiteVel.Lorvalor.EscriptDomain.ServiceObjects.DTOService.Instance(_dataProvider, _connectionString).ClearCache();
+            DTOService.Instance(_dataProvider, _connectionString).ClearCache();
 
             txtProductDescription.AutoCompleteCustomSource.Clear();
             txtDosageAction.AutoCompleteCustomSource.Clear();

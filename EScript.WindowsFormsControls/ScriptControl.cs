@@ -1705,9 +1705,9 @@ namespace EScript.WindowsFormsControls
                 Top = 8,
                 AutoSize = true,
                 TabStop = false,
-                Font = new Font("Arial", (float)10D),
-                Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                             AnchorStyles.Left)
+                Font = new Font("Arial", 10F),
+                Anchor = AnchorStyles.Top |
+                         AnchorStyles.Left
             };
             pnlScript.Controls.Add(label);
 
@@ -1719,10 +1719,10 @@ namespace EScript.WindowsFormsControls
                 Top = 8,
                 AutoSize = true,
                 TabStop = false,
-                Font = new Font("Arial", (float)10D),
-                Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                             AnchorStyles.Left |
-                                                             AnchorStyles.Right)
+                Font = new Font("Arial", 10F),
+                Anchor = AnchorStyles.Top |
+                         AnchorStyles.Left |
+                         AnchorStyles.Right
             };
             pnlScript.Controls.Add(label);
 
@@ -1734,9 +1734,9 @@ namespace EScript.WindowsFormsControls
                 Top = 8,
                 AutoSize = true,
                 TabStop = false,
-                Font = new Font("Arial", (float)10D),
-                Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                             AnchorStyles.Right)
+                Font = new Font("Arial", 10F),
+                Anchor = AnchorStyles.Top |
+                         AnchorStyles.Right
             };
             pnlScript.Controls.Add(label);
 
@@ -1748,9 +1748,9 @@ namespace EScript.WindowsFormsControls
                 Top = 8,
                 AutoSize = true,
                 TabStop = false,
-                Font = new Font("Arial", (float)10D),
-                Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                             AnchorStyles.Right)
+                Font = new Font("Arial", 10F),
+                Anchor = AnchorStyles.Top |
+                         AnchorStyles.Right
             };
             pnlScript.Controls.Add(label);
 
@@ -1762,9 +1762,9 @@ namespace EScript.WindowsFormsControls
                 Top = 8,
                 AutoSize = true,
                 TabStop = false,
-                Font = new Font("Arial", (float)10D),
-                Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                             AnchorStyles.Right)
+                Font = new Font("Arial", 10F),
+                Anchor = AnchorStyles.Top |
+                         AnchorStyles.Right
             };
             pnlScript.Controls.Add(label);
 
@@ -1791,10 +1791,10 @@ namespace EScript.WindowsFormsControls
                     TabIndex = ++tabOrder,
                     Width = 40,
                     Height = 18,
-                    Font = new Font("Arial", (float)6.25D),
+                    Font = new Font("Arial", 6.25F),
                     FlatStyle = FlatStyle.Popup,
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Left)
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Left
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += ScriptButtonDel_Click;
@@ -1811,10 +1811,10 @@ namespace EScript.WindowsFormsControls
                     TabIndex = ++tabOrder,
                     Width = 40,
                     Height = 18,
-                    Font = new Font("Arial", (float)6.25D),
+                    Font = new Font("Arial", 6.25F),
                     FlatStyle = FlatStyle.Popup,
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Left)
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Left
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += ScriptButtonEdit_Click;
@@ -1830,13 +1830,13 @@ namespace EScript.WindowsFormsControls
                     TabIndex = ++tabOrder,
                     Width = 40,
                     Height = 18,
-                    Font = new Font("Arial", (float)6.25D),
+                    Font = new Font("Arial", 6.25F),
                     FlatStyle = FlatStyle.Popup,
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Left)
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Left
                 };
                 pnlScript.Controls.Add(del);
-                del.EnterPressed += (ScriptButtonHide_Click);
+                del.EnterPressed += ScriptButtonHide_Click;
                 del.Click += ScriptButtonHide_Click;
                 del.Text = (scriptLine.Visible ? "HIDE" : "ADD");
 
@@ -1851,10 +1851,10 @@ namespace EScript.WindowsFormsControls
                     TabIndex = ++tabOrder,
                     Width = 45,
                     Height = 18,
-                    Font = new Font("Arial", (float)6.25D),
+                    Font = new Font("Arial", 6.25F),
                     FlatStyle = FlatStyle.Popup,
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Left)
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Left
                 };
                 pnlScript.Controls.Add(del);
                 del.EnterPressed += ScriptButtonEnter_Click;
@@ -1870,11 +1870,11 @@ namespace EScript.WindowsFormsControls
                     AutoSize = true,
                     TabStop = false,
                     Font = (scriptLine.Visible
-                        ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Left |
-                                                                 AnchorStyles.Right)
+                        ? new Font("Arial", 8.25F)
+                        : new Font("Arial", 8.25F, FontStyle.Strikeout)),
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Left |
+                             AnchorStyles.Right
                 };
                 pnlScript.Controls.Add(label);
                 label.EnterPressed += lbl_EnterPressed;
@@ -1893,10 +1893,10 @@ namespace EScript.WindowsFormsControls
                     AutoSize = true,
                     TabStop = false,
                     Font = (scriptLine.Visible
-                        ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Right)
+                        ? new Font("Arial", 8.25F)
+                        : new Font("Arial", 8.25F, FontStyle.Strikeout)),
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Right
                 };
                 pnlScript.Controls.Add(label);
 
@@ -1916,10 +1916,10 @@ namespace EScript.WindowsFormsControls
                     AutoSize = true,
                     TabStop = false,
                     Font = (scriptLine.Visible
-                        ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Right)
+                        ? new Font("Arial", 8.25F)
+                        : new Font("Arial", 8.25F, FontStyle.Strikeout)),
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Right
                 };
                 pnlScript.Controls.Add(label);
 
@@ -1940,10 +1940,10 @@ namespace EScript.WindowsFormsControls
                     AutoSize = true,
                     TabStop = false,
                     Font = (scriptLine.Visible
-                        ? new Font("Arial", (float)8.25D)
-                        : new Font("Arial", (float)8.25D, FontStyle.Strikeout)),
-                    Anchor = (AnchorStyles)(AnchorStyles.Top |
-                                                                 AnchorStyles.Right)
+                        ? new Font("Arial", 8.25F)
+                        : new Font("Arial", 8.25F, FontStyle.Strikeout)),
+                    Anchor = AnchorStyles.Top |
+                             AnchorStyles.Right
                 };
                 pnlScript.Controls.Add(label);
 

@@ -469,7 +469,7 @@ namespace EScript.WindowsFormsControls
 
         private void txtDosageAmount_EnterPressed(object sender, EventArgs e)
         {
-            NavigateTotDosageProduct();
+            NavigateToDosageProduct();
         }
 
         private void txtDosageAmount_ShiftEnterPressed(object sender, EventArgs e)
@@ -494,7 +494,7 @@ namespace EScript.WindowsFormsControls
 
         private void txtDosageInstruction_ShiftEnterPressed(object sender, EventArgs e)
         {
-            NavigateTotDosageProduct();
+            NavigateToDosageProduct();
         }
 
         private void txtDosageInstruction_Enter(object sender, EventArgs e)
@@ -565,7 +565,7 @@ namespace EScript.WindowsFormsControls
 
         private void txtProductPackSize_EnterPressed(object sender, EventArgs e)
         {
-            NavigateToScriptIDC10();
+            NavigateToScriptICD10();
         }
 
         private void txtProductPackSize_ShiftEnterPressed(object sender, EventArgs e)
@@ -781,15 +781,15 @@ namespace EScript.WindowsFormsControls
                             return;
                         }
                         progressBar1.PerformStep();
-                        var findAll =
+                        var productsByGenericCode =
                             ProductList.FindAll(delegate(ProductDTO c) { return c.LorvalorGenericIdCode == product.LorvalorGenericIdCode; });
                         progressBar1.PerformStep();
 
-                        var sbaPgenericequivalents =
+                        var genericEquivalents =
                             new SortableBindingList<ProductDTO>();
-                        foreach (var equivProduct in findAll)
+                        foreach (var equivProduct in productsByGenericCode)
                         {
-                            sbaPgenericequivalents.Add(equivProduct);
+                            genericEquivalents.Add(equivProduct);
                         }
 
                         grdMoreInformation.AutoGenerateColumns = false;
@@ -818,7 +818,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[2].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = sbaPgenericequivalents;
+                        _grdMoreInformationBindableList = genericEquivalents;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
                             ListSortDirection.Ascending);
@@ -857,18 +857,18 @@ namespace EScript.WindowsFormsControls
                             return;
                         }
                         progressBar1.PerformStep();
-                        var findAll =
+                        var activeSubstanceList =
                             DTOService.Instance(
                                 _dataProvider,
                                 _connectionString)
                                 .GetActiveSubstances(product.UniqueLorvalorCode);
                         progressBar1.PerformStep();
 
-                        var sbaPgenericequivalents =
+                        var activeSubstances =
                             new SortableBindingList<ActiveSubstanceDTO>();
-                        foreach (var equivActiveSubstance in findAll)
+                        foreach (var equivActiveSubstance in activeSubstanceList)
                         {
-                            sbaPgenericequivalents.Add(equivActiveSubstance);
+                            activeSubstances.Add(equivActiveSubstance);
                         }
 
                         grdMoreInformation.AutoGenerateColumns = false;
@@ -888,7 +888,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = sbaPgenericequivalents;
+                        _grdMoreInformationBindableList = activeSubstances;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
                             ListSortDirection.Ascending);
@@ -910,7 +910,7 @@ namespace EScript.WindowsFormsControls
             {
                 case Keys.F8:
                     {
-                        SortableBindingList<IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dataSource =
                             SB_GetDosageRouteList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -931,7 +931,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = dateSource;
+                        _grdMoreInformationBindableList = dataSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[1],
                             ListSortDirection.Ascending);
@@ -968,7 +968,7 @@ namespace EScript.WindowsFormsControls
             {
                 case Keys.F8:
                     {
-                        SortableBindingList<IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dataSource =
                             SB_GetDosageInstructionList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -989,7 +989,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = dateSource;
+                        _grdMoreInformationBindableList = dataSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
                             ListSortDirection.Ascending);
@@ -1026,7 +1026,7 @@ namespace EScript.WindowsFormsControls
             {
                 case Keys.F8:
                     {
-                        SortableBindingList<IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dataSource =
                             SB_GetDosageProductList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -1046,7 +1046,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = dateSource;
+                        _grdMoreInformationBindableList = dataSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
                             ListSortDirection.Ascending);
@@ -1083,7 +1083,7 @@ namespace EScript.WindowsFormsControls
             {
                 case Keys.F8:
                     {
-                        SortableBindingList<IDosagePartDTO> dateSource =
+                        SortableBindingList<IDosagePartDTO> dataSource =
                             SB_GetDosageActionList();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -1103,7 +1103,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[1].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = dateSource;
+                        _grdMoreInformationBindableList = dataSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
                             ListSortDirection.Ascending);
@@ -1140,7 +1140,7 @@ namespace EScript.WindowsFormsControls
             {
                 case Keys.F8:
                     {
-                        SortableBindingList<IICD10DTO> dateSource =
+                        SortableBindingList<IICD10DTO> dataSource =
                             SB_GetICD10List();
                         grdMoreInformation.AutoGenerateColumns = false;
                         grdMoreInformation.Columns.Clear();
@@ -1168,7 +1168,7 @@ namespace EScript.WindowsFormsControls
                         grdMoreInformation.Columns[2].SortMode =
                             DataGridViewColumnSortMode.Programmatic;
 
-                        _grdMoreInformationBindableList = dateSource;
+                        _grdMoreInformationBindableList = dataSource;
                         grdMoreInformation.DataSource = _grdMoreInformationBindableList;
                         grdMoreInformation.Sort(grdMoreInformation.Columns[0],
                             ListSortDirection.Ascending);
@@ -1324,154 +1324,154 @@ namespace EScript.WindowsFormsControls
             {
                 case "GenericEquivalentsLookup":
                     {
-                        var sbaIfiltered =
+                        var filtered =
                             new SortableBindingList<IProductDTO>();
 
-                        var sbaIunfiltered =
+                        var unfiltered =
                             (IEnumerable<IProductDTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var product2FilterOut in sbaIunfiltered)
+                        foreach (var product in unfiltered)
                         {
                             if (
-                                product2FilterOut.ProductDescription.ToUpper().Contains(
+                                product.ProductDescription.ToUpper().Contains(
                                     (txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbaIfiltered.Add(product2FilterOut);
+                                filtered.Add(product);
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbaIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
                 case "ActiveSubstancesLookup":
                     {
-                        var sbapIfiltered =
+                        var filtered =
                             new SortableBindingList<IActiveSubstanceDTO>();
 
-                        var sbapIunfiltered =
+                        var unfiltered =
                             (IEnumerable<IActiveSubstanceDTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var substance2FilterOut in sbapIunfiltered)
+                        foreach (var substance in unfiltered)
                         {
                             if (
-                                substance2FilterOut.Description.ToUpper().Contains(
+                                substance.Description.ToUpper().Contains(
                                     (txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbapIfiltered.Add(substance2FilterOut);
+                                filtered.Add(substance);
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbapIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
                 case "DosageRouteLookup":
                     {
-                        var sbaIfiltered =
+                        var filtered =
                             new SortableBindingList<IDosagePartDTO>();
 
-                        var sbaIunfiltered =
+                        var unfiltered =
                             (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var iP in sbaIunfiltered)
+                        foreach (var dosagePart in unfiltered)
                         {
                             if (
-                                iP.Description.ToUpper().Contains(
+                                dosagePart.Description.ToUpper().Contains(
                                     (txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbaIfiltered.Add(iP);
+                                filtered.Add(dosagePart);
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbaIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
                 case "DosageInstructionLookup":
                     {
-                        var sbaIfiltered =
+                        var filtered =
                             new SortableBindingList<IDosagePartDTO>();
 
-                        var sbaIunfiltered =
+                        var unfiltered =
                             (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var iP in sbaIunfiltered)
+                        foreach (var dosagePart in unfiltered)
                         {
-                            if (iP.Description.ToUpper().Contains(
+                            if (dosagePart.Description.ToUpper().Contains(
                                 (txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbaIfiltered.Add(iP);
+                                filtered.Add(dosagePart);
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbaIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
 
                 case "DosageProductLookup":
                     {
-                        var sbaIfiltered =
+                        var filtered =
                             new SortableBindingList<IDosagePartDTO>();
 
-                        var sbaIunfiltered =
+                        var unfiltered =
                             (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var iP in sbaIunfiltered)
+                        foreach (var dosagePart in unfiltered)
                         {
                             if (
-                                iP.Description.ToUpper().Contains(
+                                dosagePart.Description.ToUpper().Contains(
                                     (txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbaIfiltered.Add(iP);
+                                filtered.Add(dosagePart);
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbaIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
                 case "DosageActionLookup":
                     {
-                        var sbaIfiltered =
+                        var filtered =
                             new SortableBindingList<IDosagePartDTO>();
 
-                        var sbaIunfiltered =
+                        var unfiltered =
                             (SortableBindingList<IDosagePartDTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var iP in sbaIunfiltered)
+                        foreach (var dosagePart in unfiltered)
                         {
                             if (
-                                iP.Description.ToUpper().Contains(
+                                dosagePart.Description.ToUpper().Contains(
                                     (txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbaIfiltered.Add(iP);
+                                filtered.Add(dosagePart);
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbaIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
                 case "ICD10Lookup":
                     {
-                        var sbaIfiltered =
+                        var filtered =
                             new SortableBindingList<IICD10DTO>();
 
-                        var sbaIunfiltered =
+                        var unfiltered =
                             (SortableBindingList<IICD10DTO>)
                                 _grdMoreInformationBindableList;
-                        foreach (var iP in sbaIunfiltered)
+                        foreach (var icd10 in unfiltered)
                         {
-                            if (iP.Category.ToUpper().Contains((txtMoreInformationFilter.Text.ToUpper())))
+                            if (icd10.Category.ToUpper().Contains((txtMoreInformationFilter.Text.ToUpper())))
                             {
-                                sbaIfiltered.Add(iP);
+                                filtered.Add(icd10);
                             }
                             else
                             {
-                                if (iP.Description.ToUpper().Contains((txtMoreInformationFilter.Text.ToUpper())))
+                                if (icd10.Description.ToUpper().Contains((txtMoreInformationFilter.Text.ToUpper())))
                                 {
-                                    sbaIfiltered.Add(iP);
+                                    filtered.Add(icd10);
                                 }
                             }
                         }
 
-                        grdMoreInformation.DataSource = sbaIfiltered;
+                        grdMoreInformation.DataSource = filtered;
                         break;
                     }
             }
@@ -1513,7 +1513,7 @@ namespace EScript.WindowsFormsControls
             txtDosageAmount.Select();
         }
 
-        private void NavigateTotDosageProduct()
+        private void NavigateToDosageProduct()
         {
             txtDosageProduct.Select();
         }
@@ -1533,7 +1533,7 @@ namespace EScript.WindowsFormsControls
             txtProductPackSize.Select();
         }
 
-        private void NavigateToScriptIDC10()
+        private void NavigateToScriptICD10()
         {
             txtScriptICD10Code.Focus();
         }
@@ -1653,10 +1653,10 @@ namespace EScript.WindowsFormsControls
                 NavigateToProduct();
                 return;
             }
-            Control[] searchArgs = pnlScript.Controls.Find("ScriptLabel_" + lineNumber, false);
-            if (searchArgs.Length >= 1)
+            Control[] foundControls = pnlScript.Controls.Find("ScriptLabel_" + lineNumber, false);
+            if (foundControls.Length >= 1)
             {
-                var label = (CustomizedLabel)searchArgs[0];
+                var label = (CustomizedLabel)foundControls[0];
                 label.Focus();
             }
             else
@@ -1674,27 +1674,26 @@ namespace EScript.WindowsFormsControls
 
         private void BindScript()
         {
-            int i; Control c;
-            for (i = pnlScript.Controls.Count - 1; i >= 0; i--)
+            for (int i = pnlScript.Controls.Count - 1; i >= 0; i--)
             {
-                c = pnlScript.Controls[i];
-                if ((c.Name.StartsWith("ScriptDelButton")) ||
-                    (c.Name.StartsWith("ScriptHideButton")) ||
-                    (c.Name.StartsWith("ScriptEditButton")) ||
-                    (c.Name.StartsWith("ScriptEnterButton")) ||
-                    (c.Name.StartsWith("ScriptLabel")) ||
-                    (c.Name.StartsWith("PackSize")) ||
-                    (c.Name.StartsWith("ICD10")) ||
-                    (c.Name.StartsWith("Price")) ||
-                    (c.Name.StartsWith("ScriptProductHeading")) ||
-                    (c.Name.StartsWith("ScriptNavigationHeading")) ||
-                    (c.Name.StartsWith("ScriptPackSizeHeading")) ||
-                    (c.Name.StartsWith("ICD10Heading")) ||
-                    (c.Name.StartsWith("PriceHeading"))
+                Control control = pnlScript.Controls[i];
+                if ((control.Name.StartsWith("ScriptDelButton")) ||
+                    (control.Name.StartsWith("ScriptHideButton")) ||
+                    (control.Name.StartsWith("ScriptEditButton")) ||
+                    (control.Name.StartsWith("ScriptEnterButton")) ||
+                    (control.Name.StartsWith("ScriptLabel")) ||
+                    (control.Name.StartsWith("PackSize")) ||
+                    (control.Name.StartsWith("ICD10")) ||
+                    (control.Name.StartsWith("Price")) ||
+                    (control.Name.StartsWith("ScriptProductHeading")) ||
+                    (control.Name.StartsWith("ScriptNavigationHeading")) ||
+                    (control.Name.StartsWith("ScriptPackSizeHeading")) ||
+                    (control.Name.StartsWith("ICD10Heading")) ||
+                    (control.Name.StartsWith("PriceHeading"))
                     )
                 {
-                    pnlScript.Controls.Remove(c);
-                    c.Dispose();
+                    pnlScript.Controls.Remove(control);
+                    control.Dispose();
                 }
             }
             var label = new CustomizedLabel
@@ -1769,23 +1768,23 @@ namespace EScript.WindowsFormsControls
             pnlScript.Controls.Add(label);
 
             int lineNumber = 1;
-            int top = 25;
-            int top2 = 30;
+            int buttonTop = 25;
+            int labelTop = 30;
             if ((_script == null) || (_script.ScriptLineList == null))
             {
                 return;
             }
             int tabOrder = 0;
             double totalPrice = 0;
-            CustomizedButton del;
+            CustomizedButton button;
             foreach (ScriptLine scriptLine in _script.ScriptLineList)
             {
-                del = new CustomizedButton
+                button = new CustomizedButton
                 {
                     Name = "ScriptDelButton_" + lineNumber,
                     Text = "DEL",
                     Left = 5,
-                    Top = top,
+                    Top = buttonTop,
                     Tag = scriptLine,
                     TabStop = false,
                     TabIndex = ++tabOrder,
@@ -1796,16 +1795,16 @@ namespace EScript.WindowsFormsControls
                     Anchor = AnchorStyles.Top |
                              AnchorStyles.Left
                 };
-                pnlScript.Controls.Add(del);
-                del.EnterPressed += ScriptButtonDel_Click;
-                del.Click += ScriptButtonDel_Click;
+                pnlScript.Controls.Add(button);
+                button.EnterPressed += ScriptButtonDel_Click;
+                button.Click += ScriptButtonDel_Click;
 
-                del = new CustomizedButton
+                button = new CustomizedButton
                 {
                     Name = "ScriptEditButton_" + lineNumber,
                     Text = "EDIT",
                     Left = 45,
-                    Top = top,
+                    Top = buttonTop,
                     Tag = scriptLine,
                     TabStop = false,
                     TabIndex = ++tabOrder,
@@ -1816,15 +1815,15 @@ namespace EScript.WindowsFormsControls
                     Anchor = AnchorStyles.Top |
                              AnchorStyles.Left
                 };
-                pnlScript.Controls.Add(del);
-                del.EnterPressed += ScriptButtonEdit_Click;
-                del.Click += ScriptButtonEdit_Click;
+                pnlScript.Controls.Add(button);
+                button.EnterPressed += ScriptButtonEdit_Click;
+                button.Click += ScriptButtonEdit_Click;
 
-                del = new CustomizedButton
+                button = new CustomizedButton
                 {
                     Name = "ScriptHideButton_" + lineNumber,
                     Left = 85,
-                    Top = top,
+                    Top = buttonTop,
                     Tag = scriptLine,
                     TabStop = false,
                     TabIndex = ++tabOrder,
@@ -1835,17 +1834,17 @@ namespace EScript.WindowsFormsControls
                     Anchor = AnchorStyles.Top |
                              AnchorStyles.Left
                 };
-                pnlScript.Controls.Add(del);
-                del.EnterPressed += ScriptButtonHide_Click;
-                del.Click += ScriptButtonHide_Click;
-                del.Text = (scriptLine.Visible ? "HIDE" : "ADD");
+                pnlScript.Controls.Add(button);
+                button.EnterPressed += ScriptButtonHide_Click;
+                button.Click += ScriptButtonHide_Click;
+                button.Text = (scriptLine.Visible ? "HIDE" : "ADD");
 
-                del = new CustomizedButton
+                button = new CustomizedButton
                 {
                     Name = "ScriptEnterButton_" + lineNumber,
                     Text = "ENTER",
                     Left = 125,
-                    Top = top,
+                    Top = buttonTop,
                     Tag = scriptLine,
                     TabStop = false,
                     TabIndex = ++tabOrder,
@@ -1856,16 +1855,16 @@ namespace EScript.WindowsFormsControls
                     Anchor = AnchorStyles.Top |
                              AnchorStyles.Left
                 };
-                pnlScript.Controls.Add(del);
-                del.EnterPressed += ScriptButtonEnter_Click;
-                del.Click += ScriptButtonEnter_Click;
+                pnlScript.Controls.Add(button);
+                button.EnterPressed += ScriptButtonEnter_Click;
+                button.Click += ScriptButtonEnter_Click;
 
                 label = new CustomizedLabel
                 {
                     Name = "ScriptLabel_" + lineNumber,
                     Text = scriptLine.ProductDescription + " " + scriptLine.ScriptDescription,
                     Left = 200,
-                    Top = top2,
+                    Top = labelTop,
                     Tag = scriptLine,
                     AutoSize = true,
                     TabStop = false,
@@ -1888,7 +1887,7 @@ namespace EScript.WindowsFormsControls
                     Name = "PackSize_" + lineNumber,
                     Text = scriptLine.PackSize.ToString(),
                     Left = pnlScript.Width - 230,
-                    Top = top2,
+                    Top = labelTop,
                     Tag = scriptLine,
                     AutoSize = true,
                     TabStop = false,
@@ -1911,7 +1910,7 @@ namespace EScript.WindowsFormsControls
                     Name = "ICD10_" + lineNumber,
                     Text = scriptLine.ICD10,
                     Left = pnlScript.Width - 180,
-                    Top = top2,
+                    Top = labelTop,
                     Tag = scriptLine,
                     AutoSize = true,
                     TabStop = false,
@@ -1935,7 +1934,7 @@ namespace EScript.WindowsFormsControls
                     Name = "Price_" + lineNumber,
                     Text = scriptLine.Price.ToString("R 0.00"),
                     Left = pnlScript.Width - 110,
-                    Top = top2,
+                    Top = labelTop,
                     Tag = scriptLine,
                     AutoSize = true,
                     TabStop = false,
@@ -1953,8 +1952,8 @@ namespace EScript.WindowsFormsControls
                 label.ShiftEnterPressed += lbl_ShiftEnterPressed;
                 label.Enter += lbl_Enter;
 
-                top += 30;
-                top2 += 30;
+                buttonTop += 30;
+                labelTop += 30;
                 lineNumber++;
             }
 
@@ -2071,7 +2070,7 @@ namespace EScript.WindowsFormsControls
                     ? dosageRouteCode
                     : dosageRoute.Description;
 
-                var dosageProductR = (DosageProductDTO)GetDosageProduct(dosageProduct);
+                var foundDosageProduct = (DosageProductDTO)GetDosageProduct(dosageProduct);
                 string dosageProductDescriptionString = dosageProduct;
                 try
                 {
@@ -2080,9 +2079,9 @@ namespace EScript.WindowsFormsControls
                         double amt = double.Parse(dosageAmount);
                         if (amt > 1)
                         {
-                            dosageProductDescriptionString = dosageProductR == null
+                            dosageProductDescriptionString = foundDosageProduct == null
                                 ? dosageProduct
-                                : dosageProductR.PluralDescription;
+                                : foundDosageProduct.PluralDescription;
                         }
                     }
                 }
@@ -2342,9 +2341,9 @@ namespace EScript.WindowsFormsControls
                 _sb_dosageProductList =
                     new SortableBindingList<IDosagePartDTO>();
                 foreach (
-                    IDosagePartDTO iProduct in DosageProductList)
+                    IDosagePartDTO dosageProduct in DosageProductList)
                 {
-                    _sb_dosageProductList.Add(iProduct);
+                    _sb_dosageProductList.Add(dosageProduct);
                 }
             }
             return _sb_dosageProductList;
@@ -2425,9 +2424,9 @@ namespace EScript.WindowsFormsControls
             {
                 _sb_dosageProductList =
                     new SortableBindingList<IDosagePartDTO>();
-                foreach (DosageProductDTO iProduct in DosageProductList)
+                foreach (DosageProductDTO dosageProduct in DosageProductList)
                 {
-                    _sb_dosageProductList.Add(iProduct);
+                    _sb_dosageProductList.Add(dosageProduct);
                 }
             }
             return _sb_dosageProductList;
@@ -2463,9 +2462,9 @@ namespace EScript.WindowsFormsControls
         {
             if (_ac_icd10List.Count == 0)
             {
-                foreach (IICD10DTO iiCD10 in ICD10List)
+                foreach (IICD10DTO icd10 in ICD10List)
                 {
-                    _ac_icd10List.Add(iiCD10.ICD10Code);
+                    _ac_icd10List.Add(icd10.ICD10Code);
                 }
             }
             return _ac_icd10List;
@@ -2476,9 +2475,9 @@ namespace EScript.WindowsFormsControls
             if (_sb_icd10List == null)
             {
                 _sb_icd10List = new SortableBindingList<IICD10DTO>();
-                foreach (ICD10DTO lineEntry in ICD10List)
+                foreach (ICD10DTO icd10 in ICD10List)
                 {
-                    _sb_icd10List.Add(lineEntry);
+                    _sb_icd10List.Add(icd10);
                 }
             }
             return _sb_icd10List;

@@ -2487,38 +2487,31 @@ namespace EScript.WindowsFormsControls
         {
             string upperProductDescription = productDescription.Trim().ToUpper();
 
-            var returnProduct =
-                ProductList.Find(delegate(ProductDTO P) { return P.ProductDescription.Trim().ToUpper() == upperProductDescription; });
-            return returnProduct;
+            return ProductList.Find(delegate(ProductDTO P) { return P.ProductDescription.Trim().ToUpper() == upperProductDescription; });
         }
 
         public IDosagePartDTO GetDosageInstruction(string code)
         {
             string upperCode = code.Trim().ToUpper();
 
-            var returnDosageInstruction =
-                DosageInstructionList.Find(
-                    delegate(DosageInstructionDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
-            return returnDosageInstruction;
+            return DosageInstructionList.Find(
+                delegate(DosageInstructionDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
         }
 
         public IDosagePartDTO GetDosageRoute(string code)
         {
             string upperCode = code.Trim().ToUpper();
 
-            var returnDosageRoute = DosageRouteList.Find(
+            return DosageRouteList.Find(
                 delegate(DosageRouteDTO P) { return P.Code.Trim().ToUpper() == upperCode; });
-            return returnDosageRoute;
         }
 
         public IDosagePartDTO GetDosageProduct(string description)
         {
             string upperDescription = description.Trim().ToUpper();
 
-            var returnDosageProduct =
-                DosageProductList.Find(
-                    delegate(DosageProductDTO P) { return P.Description.Trim().ToUpper() == upperDescription; });
-            return returnDosageProduct;
+            return DosageProductList.Find(
+                delegate(DosageProductDTO P) { return P.Description.Trim().ToUpper() == upperDescription; });
         }
 
         public void ClearCache()

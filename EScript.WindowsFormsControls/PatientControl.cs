@@ -357,7 +357,7 @@ namespace EScript.WindowsFormsControls
 					// Lets the window repaint after the file read before the grid is rebuilt.
 					Application.DoEvents();
 					progressBar1.PerformStep();
-					var abl = new SortableBindingList<Patient>();
+					var patients = new SortableBindingList<Patient>();
 					foreach (var patient in listPatients)
 					{
 						// Upper-casing the cached rows is what makes the prefix filter below
@@ -365,7 +365,7 @@ namespace EScript.WindowsFormsControls
 						patient.LastName = patient.LastName.ToUpper();
 						patient.FirstName = patient.FirstName.ToUpper();
 						patient.FileNumber = patient.FileNumber.ToUpper();
-						abl.Add(patient);
+						patients.Add(patient);
 					}
 					grdMoreInformation.AutoGenerateColumns = false;
 					grdMoreInformation.Columns.Clear();
@@ -413,7 +413,7 @@ namespace EScript.WindowsFormsControls
 					// Descriptor stays as a hidden column because OpenPatient reads it from the
 					// selected row as the key for the patient file.
 					grdMoreInformation.Columns[5].Visible = false;
-					_grdMoreInformationBindableList = abl;
+					_grdMoreInformationBindableList = patients;
 					grdMoreInformation.DataSource = _grdMoreInformationBindableList;
 					grdMoreInformation.Sort(grdMoreInformation.Columns[0],
 											ListSortDirection.Ascending);
@@ -445,39 +445,39 @@ namespace EScript.WindowsFormsControls
 			// everything, so "SMITH  J" puts "J" against the contact number.
 			if (_patientLastNameBound)
 			{
-				var abl = new SortableBindingList<Patient>();
-				SortableBindingList<Patient> sblo =
+				var filteredPatients = new SortableBindingList<Patient>();
+				SortableBindingList<Patient> cachedPatients =
 					(SortableBindingList<Patient>)
 					_grdMoreInformationBindableList;
-				foreach (Patient patient in sblo)
+				foreach (Patient patient in cachedPatients)
 				{
 					if (txtPatientLastName.Text.Length > 0)
 					{
-						string[] array = txtPatientLastName.Text.Split(' ');
-						if (array.Length == 1)
+						string[] tokens = txtPatientLastName.Text.Split(' ');
+						if (tokens.Length == 1)
 						{
-							if (patient.LastName.StartsWith(array[0].ToUpper()))
-								abl.Add(patient);
+							if (patient.LastName.StartsWith(tokens[0].ToUpper()))
+								filteredPatients.Add(patient);
 						}
-						else if (array.Length == 2)
+						else if (tokens.Length == 2)
 						{
-							if (patient.LastName.StartsWith(array[0].ToUpper()) &&
+							if (patient.LastName.StartsWith(tokens[0].ToUpper()) &&
 								(patient.FirstName.StartsWith(
-									array[1].ToUpper())))
-								abl.Add(patient);
+									tokens[1].ToUpper())))
+								filteredPatients.Add(patient);
 						}
-						else if (array.Length >= 3)
+						else if (tokens.Length >= 3)
 						{
-							if (patient.LastName.StartsWith(array[0].ToUpper()) &&
+							if (patient.LastName.StartsWith(tokens[0].ToUpper()) &&
 								(patient.FirstName.StartsWith(
-									array[1].ToUpper())) &&
+									tokens[1].ToUpper())) &&
 								(patient.ContactNumber.StartsWith(
-									array[2].ToUpper())))
-								abl.Add(patient);
+									tokens[2].ToUpper())))
+								filteredPatients.Add(patient);
 						}
 					}
 				}
-				grdMoreInformation.DataSource = abl;
+				grdMoreInformation.DataSource = filteredPatients;
 				foreach (DataGridViewRow dgvr in grdMoreInformation.SelectedRows)
 				{
 					dgvr.Selected = false;
@@ -728,12 +728,12 @@ namespace EScript.WindowsFormsControls
 		/// </summary>
 		private void grdMoreInformation_Resize(object sender, EventArgs e)
 		{
-			double x = grdMoreInformation.Width;
-			double xx = grdMoreInformation.Columns.Count;
-			double z = x / xx;
-			foreach (DataGridViewColumn abc in grdMoreInformation.Columns)
+			double width = grdMoreInformation.Width;
+			double columnCount = grdMoreInformation.Columns.Count;
+			double columnWidth = width / columnCount;
+			foreach (DataGridViewColumn column in grdMoreInformation.Columns)
 			{
-				abc.Width = (Int32)z;
+				column.Width = (Int32)columnWidth;
 			}
 		}
 		#endregion grd
@@ -817,35 +817,35 @@ namespace EScript.WindowsFormsControls
 
 		public void UpdatePatient()
 		{
-			var p = (Patient)_patient;
+			var patient = (Patient)_patient;
 			if (_patient.PatientID.Length > 0)
 			{
 				// Only an existing patient whose name or contact changed needs confirmation.
 				// Cancel is the default button, and choosing it restores those three fields and
 				// saves nothing.
-				if ((txtPatientLastName.Text != p.LastName) ||
-					(txtPatientFirstName.Text != p.FirstName) ||
-					(txtPatientContact.Text != p.ContactNumber))
+				if ((txtPatientLastName.Text != patient.LastName) ||
+					(txtPatientFirstName.Text != patient.FirstName) ||
+					(txtPatientContact.Text != patient.ContactNumber))
 				{
-					string sb = "";
+					string changes = "";
 
-					if (txtPatientLastName.Text != p.LastName)
-						sb +=
+					if (txtPatientLastName.Text != patient.LastName)
+						changes +=
 						   "You have changed your patient's Last Name from " +
-							   p.LastName + " to " +
+							   patient.LastName + " to " +
 							   txtPatientLastName.Text + ".";
-					if (txtPatientFirstName.Text != p.FirstName)
-						sb +=
+					if (txtPatientFirstName.Text != patient.FirstName)
+						changes +=
 						   "You have changed your patient's First Name from " +
-							   p.FirstName + " to " +
+							   patient.FirstName + " to " +
 							   txtPatientFirstName.Text + ".";
-					if (txtPatientContact.Text != p.ContactNumber)
-						sb +=
+					if (txtPatientContact.Text != patient.ContactNumber)
+						changes +=
 						   "You have changed your patient's Contact Number from " +
-							   p.ContactNumber + " to " +
+							   patient.ContactNumber + " to " +
 							   txtPatientContact.Text + ".";
 
-					if (MessageBox.Show(sb +
+					if (MessageBox.Show(changes +
 									" If this was accidental click on 'Cancel'.  NOTE: To create a new patient you must click on the 'New' button! ",
 									"Changing Patient Particulars",
 									MessageBoxButtons.OKCancel,
@@ -853,9 +853,9 @@ namespace EScript.WindowsFormsControls
 									MessageBoxDefaultButton.Button2) ==
 						DialogResult.Cancel)
 					{
-						txtPatientLastName.Text = p.LastName;
-						txtPatientFirstName.Text = p.FirstName;
-						txtPatientContact.Text = p.ContactNumber;
+						txtPatientLastName.Text = patient.LastName;
+						txtPatientFirstName.Text = patient.FirstName;
+						txtPatientContact.Text = patient.ContactNumber;
 						NavigateToPatient();
 						return;
 					}
@@ -863,9 +863,9 @@ namespace EScript.WindowsFormsControls
 			}
 			// Built from the form only to validate and compare descriptors; it carries no
 			// PatientID, and the ID number, which the form does not show, is the loaded one's.
-			var pt = new Patient()
+			var editedPatient = new Patient()
 					 {
-						 IDNumber = p.IDNumber,
+						 IDNumber = patient.IDNumber,
 						 LastName = txtPatientLastName.Text,
 						 FirstName = txtPatientFirstName.Text,
 						 DOB = txtPatientAge.Text,
@@ -877,11 +877,11 @@ namespace EScript.WindowsFormsControls
 						 FileNumber = txtPatientFileNumber.Text
 					 };
 
-			if (!pt.Validate())
+			if (!editedPatient.Validate())
 			{
-				foreach (string errors in pt.ValidationErrors)
+				foreach (string error in editedPatient.ValidationErrors)
 				{
-					if (Message != null) Message(this, errors);
+					if (Message != null) Message(this, error);
 				}
 				NavigateToPatient();
 				return;
@@ -889,16 +889,16 @@ namespace EScript.WindowsFormsControls
 			var pmfs = new PatientManagementFileService();
 			if (_patient.PatientID.Length == 0)
 			{
-				p = pt;
+				patient = editedPatient;
 			}
 			else
 			{
 				// A changed descriptor means the patient file must be moved first; if that fails,
 				// nothing is saved and the loaded patient is left as it was.
-				if (pt.Descriptor != p.Descriptor)
+				if (editedPatient.Descriptor != patient.Descriptor)
 				{
-					if (!pmfs.MovePatientFile(_patientFilePath, p.Descriptor,
-											  pt.Descriptor))
+					if (!pmfs.MovePatientFile(_patientFilePath, patient.Descriptor,
+											  editedPatient.Descriptor))
 					{
 						if (Message != null)
 							Message(this,
@@ -909,21 +909,21 @@ namespace EScript.WindowsFormsControls
 				}
 				// Values are copied onto the loaded object so its PatientID and any fields not on
 				// this form are kept.
-				p.IDNumber = pt.IDNumber;
-				p.LastName = pt.LastName;
-				p.FirstName = pt.FirstName;
-				p.MedicalAidNumber = pt.MedicalAidNumber;
-				p.MedicalAid = pt.MedicalAid;
-				p.ContactNumber = pt.ContactNumber;
-				p.Address = pt.Address;
-				p.FileNumber = pt.FileNumber;
-				p.DOB = pt.DOB;
+				patient.IDNumber = editedPatient.IDNumber;
+				patient.LastName = editedPatient.LastName;
+				patient.FirstName = editedPatient.FirstName;
+				patient.MedicalAidNumber = editedPatient.MedicalAidNumber;
+				patient.MedicalAid = editedPatient.MedicalAid;
+				patient.ContactNumber = editedPatient.ContactNumber;
+				patient.Address = editedPatient.Address;
+				patient.FileNumber = editedPatient.FileNumber;
+				patient.DOB = editedPatient.DOB;
 			}
 
-			Patient p1 = pmfs.SavePatientFile(_patientFilePath, p, false);
+			Patient savedPatient = pmfs.SavePatientFile(_patientFilePath, patient, false);
 			// On a failed save _patient still holds the object from before, with the edited values
 			// already copied onto it for an existing patient.
-			if (p1 == null)
+			if (savedPatient == null)
 			{
 				if (Message != null)
 					Message(this, "The patient could not be saved!");
@@ -932,7 +932,7 @@ namespace EScript.WindowsFormsControls
 			}
 			// Later calls see the object returned by the save, so it decides whether the patient
 			// counts as existing.
-			_patient = p1;
+			_patient = savedPatient;
 		}
 
 

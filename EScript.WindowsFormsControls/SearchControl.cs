@@ -469,14 +469,14 @@ namespace EScript.WindowsFormsControls
             progressBarByProduct.PerformStep();
 
             //Find all the other products sharing the same MIMS code...
-            var productsByGenericCode = ProductList.FindAll(c => c.MimsCode == product.MimsCode);
+            var productsByMimsCode = ProductList.FindAll(c => c.MimsCode == product.MimsCode);
             progressBarByProduct.PerformStep();
 
             //Bind all the products to the grid here...
             var sbl = new SortableBindingList<ProductDTO>();
-            foreach (var productByGenericCode in productsByGenericCode)
+            foreach (var productByMimsCode in productsByMimsCode)
             {
-                sbl.Add(productByGenericCode);
+                sbl.Add(productByMimsCode);
             }
             BindProductsGrid(sbl);
             progressBarByProduct.Visible = false;
@@ -814,8 +814,8 @@ namespace EScript.WindowsFormsControls
         private ActiveSubstanceDTO GetActiveSubstance(string activeSubstanceDescription)
         {
             // Same matching rule as GetLorvalorProduct, applied to the active substance list.
-            var upperProductDescription = activeSubstanceDescription.Trim().ToUpper();
-            return ActiveSubstanceList.Find(P => P.Description.Trim().ToUpper() == upperProductDescription);
+            var upperDescription = activeSubstanceDescription.Trim().ToUpper();
+            return ActiveSubstanceList.Find(P => P.Description.Trim().ToUpper() == upperDescription);
         }
 
         #endregion

@@ -209,7 +209,7 @@ namespace EScript.WindowsFormsControls
             IsFreeTextProductEntryState = false;
             UpdateProductEntryState();
 
-            //Grid is bound once when this form is used initially. Not for each prescription
+            //The autocomplete lists are bound once when this form is used initially. Not for each prescription
             try
             {
                 if (!_dataWasBound)
@@ -2192,7 +2192,7 @@ namespace EScript.WindowsFormsControls
 
         private void OpenProduct()
         {
-            var product = (ProductDTO)GetLorvalorProduct(txtProductDescription.Text);
+            var product = GetLorvalorProduct(txtProductDescription.Text);
             if (product == null)
             {
                 return;

@@ -4,8 +4,8 @@ using MiteVel.Lorvalor.Med007.BusinessObjects.Interfaces;
 namespace MiteVel.Lorvalor.Med007.BusinessObjects
 {
 	/// <summary>
-	/// Dosage is the only type shown here that derives from BusinessObject; ATC implements its
-	/// interface directly.
+	/// Dosage derives from BusinessObject, like most records here; ATC implements its interface
+	/// directly.
 	/// </summary>
 	public class Dosage : BusinessObject, IDosage
 	{

@@ -10,7 +10,7 @@ namespace MiteVel.Lorvalor.Med007.BusinessObjects
     {
         private string _displaycode;
         private string _description;
-        private string _code1;
+        private string _code;
 
         public DosageInstruction()
         {
@@ -31,13 +31,10 @@ namespace MiteVel.Lorvalor.Med007.BusinessObjects
             set { this._description = value; }
         }
 
-        /// <summary>
-        /// This property is backed by _code1, and the constructor assigns through it.
-        /// </summary>
         public string Code
         {
-            get { return this._code1; }
-            set { this._code1 = value; }
+            get { return this._code; }
+            set { this._code = value; }
         }
     }
 }

@@ -3,7 +3,7 @@ using MiteVel.Lorvalor.Med007.DTObjects.Interfaces;
 namespace MiteVel.Lorvalor.Med007.DTObjects
 {
 	/// <summary>
-	/// Unlike the other carriers, Description is not given a default, so it starts null.
+	/// Description is not given a default, so it starts null.
 	/// </summary>
 	public class ProviderDTO : IProviderDTO
 	{
